@@ -1,0 +1,2628 @@
+#pragma warning disable 1591
+
+namespace UCAnimalHeat
+{
+    partial class AnimalHeatReport2
+    {
+        #region 组件设计器生成的代码
+
+        /// <summary> 
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AnimalHeatReport2));
+            this.lbZYH = new System.Windows.Forms.Label();
+            this.lbBC = new System.Windows.Forms.Label();
+            this.lbRYRQ = new System.Windows.Forms.Label();
+            this.lbKB = new System.Windows.Forms.Label();
+            this.lbXM = new System.Windows.Forms.Label();
+            this.lbTitle = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.ctrlAnimalHeat1 = new UCAnimalHeat.CtrlAnimalHeat();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.解除锁定ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.体温ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.脉搏ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.编辑ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.pnAnimal = new System.Windows.Forms.Panel();
+            this.lbAnimal0 = new System.Windows.Forms.Label();
+            this.lbAnimal1 = new System.Windows.Forms.Label();
+            this.lbAnimal2 = new System.Windows.Forms.Label();
+            this.lbAnimal3 = new System.Windows.Forms.Label();
+            this.lbAnimal4 = new System.Windows.Forms.Label();
+            this.lbAnimal5 = new System.Windows.Forms.Label();
+            this.lbAnimal6 = new System.Windows.Forms.Label();
+            this.lbAnimal7 = new System.Windows.Forms.Label();
+            this.lbAnimal8 = new System.Windows.Forms.Label();
+            this.label18 = new System.Windows.Forms.Label();
+            this.pnPulse = new System.Windows.Forms.Panel();
+            this.label17 = new System.Windows.Forms.Label();
+            this.label16 = new System.Windows.Forms.Label();
+            this.lbPulse0 = new System.Windows.Forms.Label();
+            this.lbPulse1 = new System.Windows.Forms.Label();
+            this.lbPulse2 = new System.Windows.Forms.Label();
+            this.lbPulse3 = new System.Windows.Forms.Label();
+            this.lbPulse4 = new System.Windows.Forms.Label();
+            this.lbPulse5 = new System.Windows.Forms.Label();
+            this.lbPulse6 = new System.Windows.Forms.Label();
+            this.lbPulse7 = new System.Windows.Forms.Label();
+            this.lbPulse8 = new System.Windows.Forms.Label();
+            this.pnBreath = new System.Windows.Forms.Panel();
+            this.label15 = new System.Windows.Forms.Label();
+            this.label14 = new System.Windows.Forms.Label();
+            this.lbBreath0 = new System.Windows.Forms.Label();
+            this.lbBreath1 = new System.Windows.Forms.Label();
+            this.lbBreath2 = new System.Windows.Forms.Label();
+            this.lbBreath3 = new System.Windows.Forms.Label();
+            this.lbBreath4 = new System.Windows.Forms.Label();
+            this.lbBreath5 = new System.Windows.Forms.Label();
+            this.lbBreath6 = new System.Windows.Forms.Label();
+            this.lbBreath7 = new System.Windows.Forms.Label();
+            this.lbBreath8 = new System.Windows.Forms.Label();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.ctrlTimeSpan7 = new UCAnimalHeat.CtrlTimeSpan();
+            this.ctrlTimeSpan6 = new UCAnimalHeat.CtrlTimeSpan();
+            this.ctrlTimeSpan5 = new UCAnimalHeat.CtrlTimeSpan();
+            this.ctrlTimeSpan4 = new UCAnimalHeat.CtrlTimeSpan();
+            this.ctrlTimeSpan3 = new UCAnimalHeat.CtrlTimeSpan();
+            this.ctrlTimeSpan2 = new UCAnimalHeat.CtrlTimeSpan();
+            this.ctrlTimeSpan1 = new UCAnimalHeat.CtrlTimeSpan();
+            this.pnSignsLable = new System.Windows.Forms.Panel();
+            this.lbSign12 = new System.Windows.Forms.Label();
+            this.lbSign11 = new System.Windows.Forms.Label();
+            this.lbSign10 = new System.Windows.Forms.Label();
+            this.lbSign9 = new System.Windows.Forms.Label();
+            this.lbSign8 = new System.Windows.Forms.Label();
+            this.lbSign7 = new System.Windows.Forms.Label();
+            this.lbSign6 = new System.Windows.Forms.Label();
+            this.lbSign5 = new System.Windows.Forms.Label();
+            this.lbSign4 = new System.Windows.Forms.Label();
+            this.lbSign3 = new System.Windows.Forms.Label();
+            this.lbSign2 = new System.Windows.Forms.Label();
+            this.lbSign1 = new System.Windows.Forms.Label();
+            this.lbSign0 = new System.Windows.Forms.Label();
+            this.pnInspect = new System.Windows.Forms.Panel();
+            this.lbSSRS7 = new System.Windows.Forms.Label();
+            this.lbRQ7 = new System.Windows.Forms.Label();
+            this.lbZYRS7 = new System.Windows.Forms.Label();
+            this.lbSSRS6 = new System.Windows.Forms.Label();
+            this.lbRQ6 = new System.Windows.Forms.Label();
+            this.lbZYRS6 = new System.Windows.Forms.Label();
+            this.lbSSRS5 = new System.Windows.Forms.Label();
+            this.lbRQ5 = new System.Windows.Forms.Label();
+            this.lbZYRS5 = new System.Windows.Forms.Label();
+            this.lbSSRS4 = new System.Windows.Forms.Label();
+            this.lbRQ4 = new System.Windows.Forms.Label();
+            this.lbZYRS4 = new System.Windows.Forms.Label();
+            this.lbSSRS3 = new System.Windows.Forms.Label();
+            this.lbRQ3 = new System.Windows.Forms.Label();
+            this.lbZYRS3 = new System.Windows.Forms.Label();
+            this.lbSSRS2 = new System.Windows.Forms.Label();
+            this.lbRQ2 = new System.Windows.Forms.Label();
+            this.lbZYRS2 = new System.Windows.Forms.Label();
+            this.lbSSRS1 = new System.Windows.Forms.Label();
+            this.lbZYRS1 = new System.Windows.Forms.Label();
+            this.lbRQ1 = new System.Windows.Forms.Label();
+            this.pnSignValues1 = new System.Windows.Forms.Panel();
+            this.lbSignValue121 = new System.Windows.Forms.Label();
+            this.lbSignValue101 = new System.Windows.Forms.Label();
+            this.lbSignValue111 = new System.Windows.Forms.Label();
+            this.lbSignValue11 = new System.Windows.Forms.Label();
+            this.lbSignValue51 = new System.Windows.Forms.Label();
+            this.lbSignValue31 = new System.Windows.Forms.Label();
+            this.lbSignValue21 = new System.Windows.Forms.Label();
+            this.lbSignValue91 = new System.Windows.Forms.Label();
+            this.lbSignValue71 = new System.Windows.Forms.Label();
+            this.lbSignValue81 = new System.Windows.Forms.Label();
+            this.lbSignValue61 = new System.Windows.Forms.Label();
+            this.lbSignValue41 = new System.Windows.Forms.Label();
+            this.lbSignValue01 = new System.Windows.Forms.Label();
+            this.pnSignValues2 = new System.Windows.Forms.Panel();
+            this.lbSignValue122 = new System.Windows.Forms.Label();
+            this.lbSignValue102 = new System.Windows.Forms.Label();
+            this.lbSignValue112 = new System.Windows.Forms.Label();
+            this.lbSignValue92 = new System.Windows.Forms.Label();
+            this.lbSignValue72 = new System.Windows.Forms.Label();
+            this.lbSignValue52 = new System.Windows.Forms.Label();
+            this.lbSignValue32 = new System.Windows.Forms.Label();
+            this.lbSignValue12 = new System.Windows.Forms.Label();
+            this.lbSignValue82 = new System.Windows.Forms.Label();
+            this.lbSignValue42 = new System.Windows.Forms.Label();
+            this.lbSignValue22 = new System.Windows.Forms.Label();
+            this.lbSignValue62 = new System.Windows.Forms.Label();
+            this.lbSignValue02 = new System.Windows.Forms.Label();
+            this.pnSignValues3 = new System.Windows.Forms.Panel();
+            this.lbSignValue123 = new System.Windows.Forms.Label();
+            this.lbSignValue103 = new System.Windows.Forms.Label();
+            this.lbSignValue113 = new System.Windows.Forms.Label();
+            this.lbSignValue03 = new System.Windows.Forms.Label();
+            this.lbSignValue73 = new System.Windows.Forms.Label();
+            this.lbSignValue53 = new System.Windows.Forms.Label();
+            this.lbSignValue33 = new System.Windows.Forms.Label();
+            this.lbSignValue13 = new System.Windows.Forms.Label();
+            this.lbSignValue83 = new System.Windows.Forms.Label();
+            this.lbSignValue63 = new System.Windows.Forms.Label();
+            this.lbSignValue43 = new System.Windows.Forms.Label();
+            this.lbSignValue23 = new System.Windows.Forms.Label();
+            this.lbSignValue93 = new System.Windows.Forms.Label();
+            this.pnSignValues4 = new System.Windows.Forms.Panel();
+            this.lbSignValue124 = new System.Windows.Forms.Label();
+            this.lbSignValue104 = new System.Windows.Forms.Label();
+            this.lbSignValue114 = new System.Windows.Forms.Label();
+            this.lbSignValue04 = new System.Windows.Forms.Label();
+            this.lbSignValue94 = new System.Windows.Forms.Label();
+            this.lbSignValue74 = new System.Windows.Forms.Label();
+            this.lbSignValue54 = new System.Windows.Forms.Label();
+            this.lbSignValue34 = new System.Windows.Forms.Label();
+            this.lbSignValue14 = new System.Windows.Forms.Label();
+            this.lbSignValue84 = new System.Windows.Forms.Label();
+            this.lbSignValue64 = new System.Windows.Forms.Label();
+            this.lbSignValue44 = new System.Windows.Forms.Label();
+            this.lbSignValue24 = new System.Windows.Forms.Label();
+            this.pnSignValues5 = new System.Windows.Forms.Panel();
+            this.lbSignValue125 = new System.Windows.Forms.Label();
+            this.lbSignValue105 = new System.Windows.Forms.Label();
+            this.lbSignValue115 = new System.Windows.Forms.Label();
+            this.lbSignValue05 = new System.Windows.Forms.Label();
+            this.lbSignValue95 = new System.Windows.Forms.Label();
+            this.lbSignValue75 = new System.Windows.Forms.Label();
+            this.lbSignValue55 = new System.Windows.Forms.Label();
+            this.lbSignValue35 = new System.Windows.Forms.Label();
+            this.lbSignValue15 = new System.Windows.Forms.Label();
+            this.lbSignValue85 = new System.Windows.Forms.Label();
+            this.lbSignValue65 = new System.Windows.Forms.Label();
+            this.lbSignValue45 = new System.Windows.Forms.Label();
+            this.lbSignValue25 = new System.Windows.Forms.Label();
+            this.pnSignValues6 = new System.Windows.Forms.Panel();
+            this.lbSignValue126 = new System.Windows.Forms.Label();
+            this.lbSignValue106 = new System.Windows.Forms.Label();
+            this.lbSignValue116 = new System.Windows.Forms.Label();
+            this.lbSignValue06 = new System.Windows.Forms.Label();
+            this.lbSignValue96 = new System.Windows.Forms.Label();
+            this.lbSignValue76 = new System.Windows.Forms.Label();
+            this.lbSignValue56 = new System.Windows.Forms.Label();
+            this.lbSignValue36 = new System.Windows.Forms.Label();
+            this.lbSignValue16 = new System.Windows.Forms.Label();
+            this.lbSignValue86 = new System.Windows.Forms.Label();
+            this.lbSignValue66 = new System.Windows.Forms.Label();
+            this.lbSignValue46 = new System.Windows.Forms.Label();
+            this.lbSignValue26 = new System.Windows.Forms.Label();
+            this.pnSignValues7 = new System.Windows.Forms.Panel();
+            this.lbSignValue127 = new System.Windows.Forms.Label();
+            this.lbSignValue107 = new System.Windows.Forms.Label();
+            this.lbSignValue117 = new System.Windows.Forms.Label();
+            this.lbSignValue07 = new System.Windows.Forms.Label();
+            this.lbSignValue97 = new System.Windows.Forms.Label();
+            this.lbSignValue77 = new System.Windows.Forms.Label();
+            this.lbSignValue57 = new System.Windows.Forms.Label();
+            this.lbSignValue37 = new System.Windows.Forms.Label();
+            this.lbSignValue17 = new System.Windows.Forms.Label();
+            this.lbSignValue87 = new System.Windows.Forms.Label();
+            this.lbSignValue67 = new System.Windows.Forms.Label();
+            this.lbSignValue47 = new System.Windows.Forms.Label();
+            this.lbSignValue27 = new System.Windows.Forms.Label();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.label48 = new System.Windows.Forms.Label();
+            this.label47 = new System.Windows.Forms.Label();
+            this.label46 = new System.Windows.Forms.Label();
+            this.label45 = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.lbPage = new System.Windows.Forms.Label();
+            this.label153 = new System.Windows.Forms.Label();
+            this.label151 = new System.Windows.Forms.Label();
+            this.lbSubTitle = new System.Windows.Forms.Label();
+            this.panel1.SuspendLayout();
+            this.contextMenuStrip1.SuspendLayout();
+            this.panel3.SuspendLayout();
+            this.pnAnimal.SuspendLayout();
+            this.pnPulse.SuspendLayout();
+            this.pnBreath.SuspendLayout();
+            this.panel2.SuspendLayout();
+            this.pnSignsLable.SuspendLayout();
+            this.pnInspect.SuspendLayout();
+            this.pnSignValues1.SuspendLayout();
+            this.pnSignValues2.SuspendLayout();
+            this.pnSignValues3.SuspendLayout();
+            this.pnSignValues4.SuspendLayout();
+            this.pnSignValues5.SuspendLayout();
+            this.pnSignValues6.SuspendLayout();
+            this.pnSignValues7.SuspendLayout();
+            this.panel4.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // lbZYH
+            // 
+            this.lbZYH.AutoSize = true;
+            this.lbZYH.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbZYH.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbZYH.Location = new System.Drawing.Point(649, 72);
+            this.lbZYH.Name = "lbZYH";
+            this.lbZYH.Size = new System.Drawing.Size(0, 14);
+            this.lbZYH.TabIndex = 14;
+            // 
+            // lbBC
+            // 
+            this.lbBC.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbBC.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbBC.Location = new System.Drawing.Point(343, 37);
+            this.lbBC.Name = "lbBC";
+            this.lbBC.Size = new System.Drawing.Size(90, 49);
+            this.lbBC.TabIndex = 13;
+            this.lbBC.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
+            // 
+            // lbRYRQ
+            // 
+            this.lbRYRQ.AutoSize = true;
+            this.lbRYRQ.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbRYRQ.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbRYRQ.Location = new System.Drawing.Point(502, 72);
+            this.lbRYRQ.Name = "lbRYRQ";
+            this.lbRYRQ.Size = new System.Drawing.Size(77, 14);
+            this.lbRYRQ.TabIndex = 15;
+            this.lbRYRQ.Text = "2015.11.12";
+            // 
+            // lbKB
+            // 
+            this.lbKB.Font = new System.Drawing.Font("宋体", 10F);
+            this.lbKB.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbKB.Location = new System.Drawing.Point(169, 37);
+            this.lbKB.Name = "lbKB";
+            this.lbKB.Size = new System.Drawing.Size(124, 49);
+            this.lbKB.TabIndex = 17;
+            this.lbKB.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
+            // 
+            // lbXM
+            // 
+            this.lbXM.AutoSize = true;
+            this.lbXM.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbXM.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbXM.Location = new System.Drawing.Point(55, 72);
+            this.lbXM.Name = "lbXM";
+            this.lbXM.Size = new System.Drawing.Size(0, 14);
+            this.lbXM.TabIndex = 16;
+            // 
+            // lbTitle
+            // 
+            this.lbTitle.Font = new System.Drawing.Font("宋体", 21.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbTitle.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbTitle.Location = new System.Drawing.Point(40, -3);
+            this.lbTitle.Name = "lbTitle";
+            this.lbTitle.Size = new System.Drawing.Size(660, 33);
+            this.lbTitle.TabIndex = 5;
+            this.lbTitle.Text = "示 例 医 疗 中 心 体 温 表";
+            this.lbTitle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label9
+            // 
+            this.label9.AutoSize = true;
+            this.label9.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label9.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.label9.Location = new System.Drawing.Point(584, 71);
+            this.label9.Margin = new System.Windows.Forms.Padding(0);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(64, 16);
+            this.label9.TabIndex = 11;
+            this.label9.Text = "住院号:";
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label8.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.label8.Location = new System.Drawing.Point(295, 71);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(48, 16);
+            this.label8.TabIndex = 9;
+            this.label8.Text = "病床:";
+            // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.label7.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label7.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.label7.Location = new System.Drawing.Point(426, 71);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(80, 16);
+            this.label7.TabIndex = 10;
+            this.label7.Text = "入院日期:";
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label6.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.label6.Location = new System.Drawing.Point(122, 71);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(48, 16);
+            this.label6.TabIndex = 8;
+            this.label6.Text = "科室:";
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label3.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.label3.Location = new System.Drawing.Point(8, 70);
+            this.label3.Margin = new System.Windows.Forms.Padding(0);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(48, 16);
+            this.label3.TabIndex = 12;
+            this.label3.Text = "姓名:";
+            this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // panel1
+            // 
+            this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel1.Controls.Add(this.ctrlAnimalHeat1);
+            this.panel1.Controls.Add(this.panel3);
+            this.panel1.Controls.Add(this.panel2);
+            this.panel1.Controls.Add(this.pnSignsLable);
+            this.panel1.Controls.Add(this.pnInspect);
+            this.panel1.Controls.Add(this.pnSignValues1);
+            this.panel1.Controls.Add(this.pnSignValues2);
+            this.panel1.Controls.Add(this.pnSignValues3);
+            this.panel1.Controls.Add(this.pnSignValues4);
+            this.panel1.Controls.Add(this.pnSignValues5);
+            this.panel1.Controls.Add(this.pnSignValues6);
+            this.panel1.Controls.Add(this.pnSignValues7);
+            this.panel1.Controls.Add(this.panel4);
+            this.panel1.Location = new System.Drawing.Point(10, 91);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(717, 976);
+            this.panel1.TabIndex = 18;
+            this.panel1.Paint += new System.Windows.Forms.PaintEventHandler(this.pnAnimal_Paint);
+            // 
+            // ctrlAnimalHeat1
+            // 
+            this.ctrlAnimalHeat1.BackColor = System.Drawing.Color.White;
+            this.ctrlAnimalHeat1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("ctrlAnimalHeat1.BackgroundImage")));
+            this.ctrlAnimalHeat1.ColumnCount = 0;
+            this.ctrlAnimalHeat1.ContextMenuStrip = this.contextMenuStrip1;
+            this.ctrlAnimalHeat1.DataSource = null;
+            this.ctrlAnimalHeat1.Location = new System.Drawing.Point(127, 88);
+            this.ctrlAnimalHeat1.Name = "ctrlAnimalHeat1";
+            this.ctrlAnimalHeat1.RowCount = 0;
+            this.ctrlAnimalHeat1.Size = new System.Drawing.Size(588, 601);
+            this.ctrlAnimalHeat1.TabIndex = 306;
+            this.ctrlAnimalHeat1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ctrlAnimalHeat1_MouseUp);
+            // 
+            // contextMenuStrip1
+            // 
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.解除锁定ToolStripMenuItem,
+            this.体温ToolStripMenuItem,
+            this.脉搏ToolStripMenuItem,
+            this.编辑ToolStripMenuItem});
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            this.contextMenuStrip1.Size = new System.Drawing.Size(125, 92);
+            // 
+            // 解除锁定ToolStripMenuItem
+            // 
+            this.解除锁定ToolStripMenuItem.Name = "解除锁定ToolStripMenuItem";
+            this.解除锁定ToolStripMenuItem.Size = new System.Drawing.Size(124, 22);
+            this.解除锁定ToolStripMenuItem.Text = "解除锁定";
+            this.解除锁定ToolStripMenuItem.Click += new System.EventHandler(this.解除锁定ToolStripMenuItem_Click);
+            // 
+            // 体温ToolStripMenuItem
+            // 
+            this.体温ToolStripMenuItem.Enabled = false;
+            this.体温ToolStripMenuItem.Name = "体温ToolStripMenuItem";
+            this.体温ToolStripMenuItem.Size = new System.Drawing.Size(124, 22);
+            this.体温ToolStripMenuItem.Text = "体温";
+            this.体温ToolStripMenuItem.Click += new System.EventHandler(this.体温ToolStripMenuItem_Click);
+            // 
+            // 脉搏ToolStripMenuItem
+            // 
+            this.脉搏ToolStripMenuItem.Enabled = false;
+            this.脉搏ToolStripMenuItem.Name = "脉搏ToolStripMenuItem";
+            this.脉搏ToolStripMenuItem.Size = new System.Drawing.Size(124, 22);
+            this.脉搏ToolStripMenuItem.Text = "脉搏";
+            this.脉搏ToolStripMenuItem.Click += new System.EventHandler(this.脉搏ToolStripMenuItem_Click);
+            // 
+            // 编辑ToolStripMenuItem
+            // 
+            this.编辑ToolStripMenuItem.Enabled = false;
+            this.编辑ToolStripMenuItem.Name = "编辑ToolStripMenuItem";
+            this.编辑ToolStripMenuItem.Size = new System.Drawing.Size(124, 22);
+            this.编辑ToolStripMenuItem.Text = "编辑";
+            this.编辑ToolStripMenuItem.Click += new System.EventHandler(this.编辑ToolStripMenuItem_Click);
+            // 
+            // panel3
+            // 
+            this.panel3.Controls.Add(this.pnAnimal);
+            this.panel3.Controls.Add(this.pnPulse);
+            this.panel3.Controls.Add(this.pnBreath);
+            this.panel3.Location = new System.Drawing.Point(-1, 87);
+            this.panel3.Name = "panel3";
+            this.panel3.Size = new System.Drawing.Size(128, 603);
+            this.panel3.TabIndex = 305;
+            // 
+            // pnAnimal
+            // 
+            this.pnAnimal.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pnAnimal.Controls.Add(this.lbAnimal0);
+            this.pnAnimal.Controls.Add(this.lbAnimal1);
+            this.pnAnimal.Controls.Add(this.lbAnimal2);
+            this.pnAnimal.Controls.Add(this.lbAnimal3);
+            this.pnAnimal.Controls.Add(this.lbAnimal4);
+            this.pnAnimal.Controls.Add(this.lbAnimal5);
+            this.pnAnimal.Controls.Add(this.lbAnimal6);
+            this.pnAnimal.Controls.Add(this.lbAnimal7);
+            this.pnAnimal.Controls.Add(this.lbAnimal8);
+            this.pnAnimal.Controls.Add(this.label18);
+            this.pnAnimal.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.pnAnimal.Location = new System.Drawing.Point(85, 0);
+            this.pnAnimal.Name = "pnAnimal";
+            this.pnAnimal.Size = new System.Drawing.Size(42, 603);
+            this.pnAnimal.TabIndex = 7;
+            this.pnAnimal.Paint += new System.Windows.Forms.PaintEventHandler(this.pnAnimal_Paint);
+            // 
+            // lbAnimal0
+            // 
+            this.lbAnimal0.AutoSize = true;
+            this.lbAnimal0.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbAnimal0.Location = new System.Drawing.Point(2, 584);
+            this.lbAnimal0.Margin = new System.Windows.Forms.Padding(0);
+            this.lbAnimal0.Name = "lbAnimal0";
+            this.lbAnimal0.Size = new System.Drawing.Size(39, 12);
+            this.lbAnimal0.TabIndex = 0;
+            this.lbAnimal0.Text = "34°C";
+            // 
+            // lbAnimal1
+            // 
+            this.lbAnimal1.AutoSize = true;
+            this.lbAnimal1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbAnimal1.Location = new System.Drawing.Point(2, 525);
+            this.lbAnimal1.Margin = new System.Windows.Forms.Padding(0);
+            this.lbAnimal1.Name = "lbAnimal1";
+            this.lbAnimal1.Size = new System.Drawing.Size(39, 12);
+            this.lbAnimal1.TabIndex = 0;
+            this.lbAnimal1.Text = "35°C";
+            // 
+            // lbAnimal2
+            // 
+            this.lbAnimal2.AutoSize = true;
+            this.lbAnimal2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbAnimal2.Location = new System.Drawing.Point(3, 455);
+            this.lbAnimal2.Margin = new System.Windows.Forms.Padding(0);
+            this.lbAnimal2.Name = "lbAnimal2";
+            this.lbAnimal2.Size = new System.Drawing.Size(39, 12);
+            this.lbAnimal2.TabIndex = 0;
+            this.lbAnimal2.Text = "36°C";
+            // 
+            // lbAnimal3
+            // 
+            this.lbAnimal3.AutoSize = true;
+            this.lbAnimal3.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbAnimal3.Location = new System.Drawing.Point(1, 386);
+            this.lbAnimal3.Margin = new System.Windows.Forms.Padding(0);
+            this.lbAnimal3.Name = "lbAnimal3";
+            this.lbAnimal3.Size = new System.Drawing.Size(39, 12);
+            this.lbAnimal3.TabIndex = 0;
+            this.lbAnimal3.Text = "37°C";
+            // 
+            // lbAnimal4
+            // 
+            this.lbAnimal4.AutoSize = true;
+            this.lbAnimal4.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbAnimal4.Location = new System.Drawing.Point(1, 316);
+            this.lbAnimal4.Margin = new System.Windows.Forms.Padding(0);
+            this.lbAnimal4.Name = "lbAnimal4";
+            this.lbAnimal4.Size = new System.Drawing.Size(39, 12);
+            this.lbAnimal4.TabIndex = 0;
+            this.lbAnimal4.Text = "38°C";
+            // 
+            // lbAnimal5
+            // 
+            this.lbAnimal5.AutoSize = true;
+            this.lbAnimal5.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbAnimal5.Location = new System.Drawing.Point(2, 246);
+            this.lbAnimal5.Margin = new System.Windows.Forms.Padding(0);
+            this.lbAnimal5.Name = "lbAnimal5";
+            this.lbAnimal5.Size = new System.Drawing.Size(39, 12);
+            this.lbAnimal5.TabIndex = 0;
+            this.lbAnimal5.Text = "39°C";
+            // 
+            // lbAnimal6
+            // 
+            this.lbAnimal6.AutoSize = true;
+            this.lbAnimal6.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbAnimal6.Location = new System.Drawing.Point(2, 174);
+            this.lbAnimal6.Margin = new System.Windows.Forms.Padding(0);
+            this.lbAnimal6.Name = "lbAnimal6";
+            this.lbAnimal6.Size = new System.Drawing.Size(39, 12);
+            this.lbAnimal6.TabIndex = 0;
+            this.lbAnimal6.Text = "40°C";
+            // 
+            // lbAnimal7
+            // 
+            this.lbAnimal7.AutoSize = true;
+            this.lbAnimal7.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbAnimal7.Location = new System.Drawing.Point(2, 104);
+            this.lbAnimal7.Margin = new System.Windows.Forms.Padding(0);
+            this.lbAnimal7.Name = "lbAnimal7";
+            this.lbAnimal7.Size = new System.Drawing.Size(39, 12);
+            this.lbAnimal7.TabIndex = 0;
+            this.lbAnimal7.Text = "41°C";
+            // 
+            // lbAnimal8
+            // 
+            this.lbAnimal8.AutoSize = true;
+            this.lbAnimal8.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbAnimal8.Location = new System.Drawing.Point(2, 34);
+            this.lbAnimal8.Margin = new System.Windows.Forms.Padding(0);
+            this.lbAnimal8.Name = "lbAnimal8";
+            this.lbAnimal8.Size = new System.Drawing.Size(39, 12);
+            this.lbAnimal8.TabIndex = 0;
+            this.lbAnimal8.Text = "42°C";
+            // 
+            // label18
+            // 
+            this.label18.AutoSize = true;
+            this.label18.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label18.Location = new System.Drawing.Point(6, 3);
+            this.label18.Margin = new System.Windows.Forms.Padding(0);
+            this.label18.Name = "label18";
+            this.label18.Size = new System.Drawing.Size(29, 12);
+            this.label18.TabIndex = 0;
+            this.label18.Text = "体温";
+            // 
+            // pnPulse
+            // 
+            this.pnPulse.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pnPulse.Controls.Add(this.label17);
+            this.pnPulse.Controls.Add(this.label16);
+            this.pnPulse.Controls.Add(this.lbPulse0);
+            this.pnPulse.Controls.Add(this.lbPulse1);
+            this.pnPulse.Controls.Add(this.lbPulse2);
+            this.pnPulse.Controls.Add(this.lbPulse3);
+            this.pnPulse.Controls.Add(this.lbPulse4);
+            this.pnPulse.Controls.Add(this.lbPulse5);
+            this.pnPulse.Controls.Add(this.lbPulse6);
+            this.pnPulse.Controls.Add(this.lbPulse7);
+            this.pnPulse.Controls.Add(this.lbPulse8);
+            this.pnPulse.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.pnPulse.Location = new System.Drawing.Point(42, 0);
+            this.pnPulse.Name = "pnPulse";
+            this.pnPulse.Size = new System.Drawing.Size(43, 603);
+            this.pnPulse.TabIndex = 6;
+            this.pnPulse.Paint += new System.Windows.Forms.PaintEventHandler(this.pnAnimal_Paint);
+            // 
+            // label17
+            // 
+            this.label17.AutoSize = true;
+            this.label17.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label17.Location = new System.Drawing.Point(4, 16);
+            this.label17.Margin = new System.Windows.Forms.Padding(0);
+            this.label17.Name = "label17";
+            this.label17.Size = new System.Drawing.Size(35, 12);
+            this.label17.TabIndex = 0;
+            this.label17.Text = "次/分";
+            // 
+            // label16
+            // 
+            this.label16.AutoSize = true;
+            this.label16.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label16.Location = new System.Drawing.Point(4, 1);
+            this.label16.Margin = new System.Windows.Forms.Padding(0);
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(35, 12);
+            this.label16.TabIndex = 0;
+            this.label16.Text = "脉 搏";
+            // 
+            // lbPulse0
+            // 
+            this.lbPulse0.AutoSize = true;
+            this.lbPulse0.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbPulse0.Location = new System.Drawing.Point(8, 584);
+            this.lbPulse0.Margin = new System.Windows.Forms.Padding(0);
+            this.lbPulse0.Name = "lbPulse0";
+            this.lbPulse0.Size = new System.Drawing.Size(19, 12);
+            this.lbPulse0.TabIndex = 0;
+            this.lbPulse0.Text = "20";
+            // 
+            // lbPulse1
+            // 
+            this.lbPulse1.AutoSize = true;
+            this.lbPulse1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbPulse1.Location = new System.Drawing.Point(8, 525);
+            this.lbPulse1.Margin = new System.Windows.Forms.Padding(0);
+            this.lbPulse1.Name = "lbPulse1";
+            this.lbPulse1.Size = new System.Drawing.Size(19, 12);
+            this.lbPulse1.TabIndex = 0;
+            this.lbPulse1.Text = "40";
+            // 
+            // lbPulse2
+            // 
+            this.lbPulse2.AutoSize = true;
+            this.lbPulse2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbPulse2.Location = new System.Drawing.Point(8, 455);
+            this.lbPulse2.Margin = new System.Windows.Forms.Padding(0);
+            this.lbPulse2.Name = "lbPulse2";
+            this.lbPulse2.Size = new System.Drawing.Size(19, 12);
+            this.lbPulse2.TabIndex = 0;
+            this.lbPulse2.Text = "60";
+            // 
+            // lbPulse3
+            // 
+            this.lbPulse3.AutoSize = true;
+            this.lbPulse3.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbPulse3.Location = new System.Drawing.Point(8, 386);
+            this.lbPulse3.Margin = new System.Windows.Forms.Padding(0);
+            this.lbPulse3.Name = "lbPulse3";
+            this.lbPulse3.Size = new System.Drawing.Size(19, 12);
+            this.lbPulse3.TabIndex = 0;
+            this.lbPulse3.Text = "80";
+            // 
+            // lbPulse4
+            // 
+            this.lbPulse4.AutoSize = true;
+            this.lbPulse4.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbPulse4.Location = new System.Drawing.Point(8, 316);
+            this.lbPulse4.Margin = new System.Windows.Forms.Padding(0);
+            this.lbPulse4.Name = "lbPulse4";
+            this.lbPulse4.Size = new System.Drawing.Size(26, 12);
+            this.lbPulse4.TabIndex = 0;
+            this.lbPulse4.Text = "100";
+            // 
+            // lbPulse5
+            // 
+            this.lbPulse5.AutoSize = true;
+            this.lbPulse5.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbPulse5.Location = new System.Drawing.Point(8, 246);
+            this.lbPulse5.Margin = new System.Windows.Forms.Padding(0);
+            this.lbPulse5.Name = "lbPulse5";
+            this.lbPulse5.Size = new System.Drawing.Size(26, 12);
+            this.lbPulse5.TabIndex = 0;
+            this.lbPulse5.Text = "120";
+            // 
+            // lbPulse6
+            // 
+            this.lbPulse6.AutoSize = true;
+            this.lbPulse6.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbPulse6.Location = new System.Drawing.Point(8, 174);
+            this.lbPulse6.Margin = new System.Windows.Forms.Padding(0);
+            this.lbPulse6.Name = "lbPulse6";
+            this.lbPulse6.Size = new System.Drawing.Size(26, 12);
+            this.lbPulse6.TabIndex = 0;
+            this.lbPulse6.Text = "140";
+            // 
+            // lbPulse7
+            // 
+            this.lbPulse7.AutoSize = true;
+            this.lbPulse7.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbPulse7.Location = new System.Drawing.Point(6, 104);
+            this.lbPulse7.Margin = new System.Windows.Forms.Padding(0);
+            this.lbPulse7.Name = "lbPulse7";
+            this.lbPulse7.Size = new System.Drawing.Size(26, 12);
+            this.lbPulse7.TabIndex = 0;
+            this.lbPulse7.Text = "160";
+            // 
+            // lbPulse8
+            // 
+            this.lbPulse8.AutoSize = true;
+            this.lbPulse8.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbPulse8.Location = new System.Drawing.Point(6, 34);
+            this.lbPulse8.Margin = new System.Windows.Forms.Padding(0);
+            this.lbPulse8.Name = "lbPulse8";
+            this.lbPulse8.Size = new System.Drawing.Size(26, 12);
+            this.lbPulse8.TabIndex = 0;
+            this.lbPulse8.Text = "180";
+            // 
+            // pnBreath
+            // 
+            this.pnBreath.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pnBreath.Controls.Add(this.label15);
+            this.pnBreath.Controls.Add(this.label14);
+            this.pnBreath.Controls.Add(this.lbBreath0);
+            this.pnBreath.Controls.Add(this.lbBreath1);
+            this.pnBreath.Controls.Add(this.lbBreath2);
+            this.pnBreath.Controls.Add(this.lbBreath3);
+            this.pnBreath.Controls.Add(this.lbBreath4);
+            this.pnBreath.Controls.Add(this.lbBreath5);
+            this.pnBreath.Controls.Add(this.lbBreath6);
+            this.pnBreath.Controls.Add(this.lbBreath7);
+            this.pnBreath.Controls.Add(this.lbBreath8);
+            this.pnBreath.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.pnBreath.Location = new System.Drawing.Point(1, 0);
+            this.pnBreath.Name = "pnBreath";
+            this.pnBreath.Size = new System.Drawing.Size(41, 603);
+            this.pnBreath.TabIndex = 5;
+            this.pnBreath.Paint += new System.Windows.Forms.PaintEventHandler(this.pnAnimal_Paint);
+            // 
+            // label15
+            // 
+            this.label15.AutoSize = true;
+            this.label15.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label15.Location = new System.Drawing.Point(6, 16);
+            this.label15.Margin = new System.Windows.Forms.Padding(0);
+            this.label15.Name = "label15";
+            this.label15.Size = new System.Drawing.Size(35, 12);
+            this.label15.TabIndex = 0;
+            this.label15.Text = "次/分";
+            // 
+            // label14
+            // 
+            this.label14.AutoSize = true;
+            this.label14.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label14.Location = new System.Drawing.Point(6, 1);
+            this.label14.Margin = new System.Windows.Forms.Padding(0);
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(35, 12);
+            this.label14.TabIndex = 0;
+            this.label14.Text = "呼 吸";
+            // 
+            // lbBreath0
+            // 
+            this.lbBreath0.AutoSize = true;
+            this.lbBreath0.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbBreath0.Location = new System.Drawing.Point(9, 584);
+            this.lbBreath0.Margin = new System.Windows.Forms.Padding(0);
+            this.lbBreath0.Name = "lbBreath0";
+            this.lbBreath0.Size = new System.Drawing.Size(12, 12);
+            this.lbBreath0.TabIndex = 0;
+            this.lbBreath0.Text = "0";
+            // 
+            // lbBreath1
+            // 
+            this.lbBreath1.AutoSize = true;
+            this.lbBreath1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbBreath1.Location = new System.Drawing.Point(9, 525);
+            this.lbBreath1.Margin = new System.Windows.Forms.Padding(0);
+            this.lbBreath1.Name = "lbBreath1";
+            this.lbBreath1.Size = new System.Drawing.Size(19, 12);
+            this.lbBreath1.TabIndex = 0;
+            this.lbBreath1.Text = "10";
+            // 
+            // lbBreath2
+            // 
+            this.lbBreath2.AutoSize = true;
+            this.lbBreath2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbBreath2.Location = new System.Drawing.Point(9, 455);
+            this.lbBreath2.Margin = new System.Windows.Forms.Padding(0);
+            this.lbBreath2.Name = "lbBreath2";
+            this.lbBreath2.Size = new System.Drawing.Size(19, 12);
+            this.lbBreath2.TabIndex = 0;
+            this.lbBreath2.Text = "20";
+            // 
+            // lbBreath3
+            // 
+            this.lbBreath3.AutoSize = true;
+            this.lbBreath3.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbBreath3.Location = new System.Drawing.Point(9, 386);
+            this.lbBreath3.Margin = new System.Windows.Forms.Padding(0);
+            this.lbBreath3.Name = "lbBreath3";
+            this.lbBreath3.Size = new System.Drawing.Size(19, 12);
+            this.lbBreath3.TabIndex = 0;
+            this.lbBreath3.Text = "30";
+            // 
+            // lbBreath4
+            // 
+            this.lbBreath4.AutoSize = true;
+            this.lbBreath4.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbBreath4.Location = new System.Drawing.Point(9, 316);
+            this.lbBreath4.Margin = new System.Windows.Forms.Padding(0);
+            this.lbBreath4.Name = "lbBreath4";
+            this.lbBreath4.Size = new System.Drawing.Size(19, 12);
+            this.lbBreath4.TabIndex = 0;
+            this.lbBreath4.Text = "40";
+            // 
+            // lbBreath5
+            // 
+            this.lbBreath5.AutoSize = true;
+            this.lbBreath5.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbBreath5.Location = new System.Drawing.Point(9, 246);
+            this.lbBreath5.Margin = new System.Windows.Forms.Padding(0);
+            this.lbBreath5.Name = "lbBreath5";
+            this.lbBreath5.Size = new System.Drawing.Size(19, 12);
+            this.lbBreath5.TabIndex = 0;
+            this.lbBreath5.Text = "50";
+            // 
+            // lbBreath6
+            // 
+            this.lbBreath6.AutoSize = true;
+            this.lbBreath6.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbBreath6.Location = new System.Drawing.Point(9, 174);
+            this.lbBreath6.Margin = new System.Windows.Forms.Padding(0);
+            this.lbBreath6.Name = "lbBreath6";
+            this.lbBreath6.Size = new System.Drawing.Size(19, 12);
+            this.lbBreath6.TabIndex = 0;
+            this.lbBreath6.Text = "60";
+            // 
+            // lbBreath7
+            // 
+            this.lbBreath7.AutoSize = true;
+            this.lbBreath7.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbBreath7.Location = new System.Drawing.Point(9, 104);
+            this.lbBreath7.Margin = new System.Windows.Forms.Padding(0);
+            this.lbBreath7.Name = "lbBreath7";
+            this.lbBreath7.Size = new System.Drawing.Size(19, 12);
+            this.lbBreath7.TabIndex = 0;
+            this.lbBreath7.Text = "70";
+            // 
+            // lbBreath8
+            // 
+            this.lbBreath8.AutoSize = true;
+            this.lbBreath8.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbBreath8.Location = new System.Drawing.Point(9, 35);
+            this.lbBreath8.Margin = new System.Windows.Forms.Padding(0);
+            this.lbBreath8.Name = "lbBreath8";
+            this.lbBreath8.Size = new System.Drawing.Size(19, 12);
+            this.lbBreath8.TabIndex = 0;
+            this.lbBreath8.Text = "80";
+            // 
+            // panel2
+            // 
+            this.panel2.Controls.Add(this.ctrlTimeSpan7);
+            this.panel2.Controls.Add(this.ctrlTimeSpan6);
+            this.panel2.Controls.Add(this.ctrlTimeSpan5);
+            this.panel2.Controls.Add(this.ctrlTimeSpan4);
+            this.panel2.Controls.Add(this.ctrlTimeSpan3);
+            this.panel2.Controls.Add(this.ctrlTimeSpan2);
+            this.panel2.Controls.Add(this.ctrlTimeSpan1);
+            this.panel2.Location = new System.Drawing.Point(127, 65);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(589, 23);
+            this.panel2.TabIndex = 87;
+            // 
+            // ctrlTimeSpan7
+            // 
+            this.ctrlTimeSpan7.BackColor = System.Drawing.Color.Transparent;
+            this.ctrlTimeSpan7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.ctrlTimeSpan7.Location = new System.Drawing.Point(504, 0);
+            this.ctrlTimeSpan7.Name = "ctrlTimeSpan7";
+            this.ctrlTimeSpan7.Size = new System.Drawing.Size(84, 23);
+            this.ctrlTimeSpan7.TabIndex = 0;
+            this.ctrlTimeSpan7.Paint += new System.Windows.Forms.PaintEventHandler(this.ctrlTimeSpan_Paint);
+            // 
+            // ctrlTimeSpan6
+            // 
+            this.ctrlTimeSpan6.BackColor = System.Drawing.Color.Transparent;
+            this.ctrlTimeSpan6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.ctrlTimeSpan6.Location = new System.Drawing.Point(420, 0);
+            this.ctrlTimeSpan6.Name = "ctrlTimeSpan6";
+            this.ctrlTimeSpan6.Size = new System.Drawing.Size(84, 23);
+            this.ctrlTimeSpan6.TabIndex = 0;
+            this.ctrlTimeSpan6.Paint += new System.Windows.Forms.PaintEventHandler(this.ctrlTimeSpan_Paint);
+            // 
+            // ctrlTimeSpan5
+            // 
+            this.ctrlTimeSpan5.BackColor = System.Drawing.Color.Transparent;
+            this.ctrlTimeSpan5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.ctrlTimeSpan5.Location = new System.Drawing.Point(336, 0);
+            this.ctrlTimeSpan5.Name = "ctrlTimeSpan5";
+            this.ctrlTimeSpan5.Size = new System.Drawing.Size(84, 23);
+            this.ctrlTimeSpan5.TabIndex = 0;
+            this.ctrlTimeSpan5.Paint += new System.Windows.Forms.PaintEventHandler(this.ctrlTimeSpan_Paint);
+            // 
+            // ctrlTimeSpan4
+            // 
+            this.ctrlTimeSpan4.BackColor = System.Drawing.Color.Transparent;
+            this.ctrlTimeSpan4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.ctrlTimeSpan4.Location = new System.Drawing.Point(252, 0);
+            this.ctrlTimeSpan4.Name = "ctrlTimeSpan4";
+            this.ctrlTimeSpan4.Size = new System.Drawing.Size(84, 23);
+            this.ctrlTimeSpan4.TabIndex = 0;
+            this.ctrlTimeSpan4.Paint += new System.Windows.Forms.PaintEventHandler(this.ctrlTimeSpan_Paint);
+            // 
+            // ctrlTimeSpan3
+            // 
+            this.ctrlTimeSpan3.BackColor = System.Drawing.Color.Transparent;
+            this.ctrlTimeSpan3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.ctrlTimeSpan3.Location = new System.Drawing.Point(168, 0);
+            this.ctrlTimeSpan3.Name = "ctrlTimeSpan3";
+            this.ctrlTimeSpan3.Size = new System.Drawing.Size(84, 23);
+            this.ctrlTimeSpan3.TabIndex = 0;
+            this.ctrlTimeSpan3.Paint += new System.Windows.Forms.PaintEventHandler(this.ctrlTimeSpan_Paint);
+            // 
+            // ctrlTimeSpan2
+            // 
+            this.ctrlTimeSpan2.BackColor = System.Drawing.Color.Transparent;
+            this.ctrlTimeSpan2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.ctrlTimeSpan2.Location = new System.Drawing.Point(84, 0);
+            this.ctrlTimeSpan2.Name = "ctrlTimeSpan2";
+            this.ctrlTimeSpan2.Size = new System.Drawing.Size(84, 23);
+            this.ctrlTimeSpan2.TabIndex = 0;
+            this.ctrlTimeSpan2.Paint += new System.Windows.Forms.PaintEventHandler(this.ctrlTimeSpan_Paint);
+            // 
+            // ctrlTimeSpan1
+            // 
+            this.ctrlTimeSpan1.BackColor = System.Drawing.Color.Transparent;
+            this.ctrlTimeSpan1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.ctrlTimeSpan1.Location = new System.Drawing.Point(0, 0);
+            this.ctrlTimeSpan1.Name = "ctrlTimeSpan1";
+            this.ctrlTimeSpan1.Size = new System.Drawing.Size(84, 23);
+            this.ctrlTimeSpan1.TabIndex = 0;
+            this.ctrlTimeSpan1.Paint += new System.Windows.Forms.PaintEventHandler(this.ctrlTimeSpan_Paint);
+            // 
+            // pnSignsLable
+            // 
+            this.pnSignsLable.Controls.Add(this.lbSign12);
+            this.pnSignsLable.Controls.Add(this.lbSign11);
+            this.pnSignsLable.Controls.Add(this.lbSign10);
+            this.pnSignsLable.Controls.Add(this.lbSign9);
+            this.pnSignsLable.Controls.Add(this.lbSign8);
+            this.pnSignsLable.Controls.Add(this.lbSign7);
+            this.pnSignsLable.Controls.Add(this.lbSign6);
+            this.pnSignsLable.Controls.Add(this.lbSign5);
+            this.pnSignsLable.Controls.Add(this.lbSign4);
+            this.pnSignsLable.Controls.Add(this.lbSign3);
+            this.pnSignsLable.Controls.Add(this.lbSign2);
+            this.pnSignsLable.Controls.Add(this.lbSign1);
+            this.pnSignsLable.Controls.Add(this.lbSign0);
+            this.pnSignsLable.Location = new System.Drawing.Point(-1, 689);
+            this.pnSignsLable.Name = "pnSignsLable";
+            this.pnSignsLable.Size = new System.Drawing.Size(125, 283);
+            this.pnSignsLable.TabIndex = 296;
+            this.pnSignsLable.Paint += new System.Windows.Forms.PaintEventHandler(this.pnSignsLable_Paint);
+            // 
+            // lbSign12
+            // 
+            this.lbSign12.Font = new System.Drawing.Font("宋体", 10F);
+            this.lbSign12.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbSign12.Location = new System.Drawing.Point(1, 264);
+            this.lbSign12.Name = "lbSign12";
+            this.lbSign12.Size = new System.Drawing.Size(129, 23);
+            this.lbSign12.TabIndex = 129;
+            this.lbSign12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSign12.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSign11
+            // 
+            this.lbSign11.Font = new System.Drawing.Font("宋体", 10F);
+            this.lbSign11.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbSign11.Location = new System.Drawing.Point(1, 242);
+            this.lbSign11.Name = "lbSign11";
+            this.lbSign11.Size = new System.Drawing.Size(129, 23);
+            this.lbSign11.TabIndex = 130;
+            this.lbSign11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSign11.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSign10
+            // 
+            this.lbSign10.Font = new System.Drawing.Font("宋体", 10F);
+            this.lbSign10.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbSign10.Location = new System.Drawing.Point(1, 220);
+            this.lbSign10.Name = "lbSign10";
+            this.lbSign10.Size = new System.Drawing.Size(129, 23);
+            this.lbSign10.TabIndex = 131;
+            this.lbSign10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSign10.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSign9
+            // 
+            this.lbSign9.Font = new System.Drawing.Font("宋体", 10F);
+            this.lbSign9.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbSign9.Location = new System.Drawing.Point(1, 198);
+            this.lbSign9.Name = "lbSign9";
+            this.lbSign9.Size = new System.Drawing.Size(129, 23);
+            this.lbSign9.TabIndex = 119;
+            this.lbSign9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSign9.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSign8
+            // 
+            this.lbSign8.Font = new System.Drawing.Font("宋体", 10F);
+            this.lbSign8.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbSign8.Location = new System.Drawing.Point(1, 176);
+            this.lbSign8.Name = "lbSign8";
+            this.lbSign8.Size = new System.Drawing.Size(129, 23);
+            this.lbSign8.TabIndex = 120;
+            this.lbSign8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSign8.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSign7
+            // 
+            this.lbSign7.Font = new System.Drawing.Font("宋体", 10F);
+            this.lbSign7.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbSign7.Location = new System.Drawing.Point(1, 154);
+            this.lbSign7.Name = "lbSign7";
+            this.lbSign7.Size = new System.Drawing.Size(129, 23);
+            this.lbSign7.TabIndex = 121;
+            this.lbSign7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSign7.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSign6
+            // 
+            this.lbSign6.Font = new System.Drawing.Font("宋体", 10F);
+            this.lbSign6.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbSign6.Location = new System.Drawing.Point(1, 132);
+            this.lbSign6.Name = "lbSign6";
+            this.lbSign6.Size = new System.Drawing.Size(129, 23);
+            this.lbSign6.TabIndex = 122;
+            this.lbSign6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSign6.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSign5
+            // 
+            this.lbSign5.Font = new System.Drawing.Font("宋体", 10F);
+            this.lbSign5.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbSign5.Location = new System.Drawing.Point(1, 110);
+            this.lbSign5.Name = "lbSign5";
+            this.lbSign5.Size = new System.Drawing.Size(129, 23);
+            this.lbSign5.TabIndex = 128;
+            this.lbSign5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSign5.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSign4
+            // 
+            this.lbSign4.Font = new System.Drawing.Font("宋体", 10F);
+            this.lbSign4.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbSign4.Location = new System.Drawing.Point(1, 88);
+            this.lbSign4.Name = "lbSign4";
+            this.lbSign4.Size = new System.Drawing.Size(129, 23);
+            this.lbSign4.TabIndex = 123;
+            this.lbSign4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSign4.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSign3
+            // 
+            this.lbSign3.Font = new System.Drawing.Font("宋体", 10F);
+            this.lbSign3.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbSign3.Location = new System.Drawing.Point(1, 66);
+            this.lbSign3.Name = "lbSign3";
+            this.lbSign3.Size = new System.Drawing.Size(129, 23);
+            this.lbSign3.TabIndex = 124;
+            this.lbSign3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSign3.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSign2
+            // 
+            this.lbSign2.Font = new System.Drawing.Font("宋体", 10F);
+            this.lbSign2.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbSign2.Location = new System.Drawing.Point(1, 44);
+            this.lbSign2.Name = "lbSign2";
+            this.lbSign2.Size = new System.Drawing.Size(129, 23);
+            this.lbSign2.TabIndex = 125;
+            this.lbSign2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSign2.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSign1
+            // 
+            this.lbSign1.Font = new System.Drawing.Font("宋体", 10F);
+            this.lbSign1.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbSign1.Location = new System.Drawing.Point(1, 22);
+            this.lbSign1.Name = "lbSign1";
+            this.lbSign1.Size = new System.Drawing.Size(129, 23);
+            this.lbSign1.TabIndex = 126;
+            this.lbSign1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSign1.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSign0
+            // 
+            this.lbSign0.Font = new System.Drawing.Font("宋体", 10F);
+            this.lbSign0.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbSign0.Location = new System.Drawing.Point(1, 0);
+            this.lbSign0.Name = "lbSign0";
+            this.lbSign0.Size = new System.Drawing.Size(125, 23);
+            this.lbSign0.TabIndex = 127;
+            this.lbSign0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSign0.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // pnInspect
+            // 
+            this.pnInspect.Controls.Add(this.lbSSRS7);
+            this.pnInspect.Controls.Add(this.lbRQ7);
+            this.pnInspect.Controls.Add(this.lbZYRS7);
+            this.pnInspect.Controls.Add(this.lbSSRS6);
+            this.pnInspect.Controls.Add(this.lbRQ6);
+            this.pnInspect.Controls.Add(this.lbZYRS6);
+            this.pnInspect.Controls.Add(this.lbSSRS5);
+            this.pnInspect.Controls.Add(this.lbRQ5);
+            this.pnInspect.Controls.Add(this.lbZYRS5);
+            this.pnInspect.Controls.Add(this.lbSSRS4);
+            this.pnInspect.Controls.Add(this.lbRQ4);
+            this.pnInspect.Controls.Add(this.lbZYRS4);
+            this.pnInspect.Controls.Add(this.lbSSRS3);
+            this.pnInspect.Controls.Add(this.lbRQ3);
+            this.pnInspect.Controls.Add(this.lbZYRS3);
+            this.pnInspect.Controls.Add(this.lbSSRS2);
+            this.pnInspect.Controls.Add(this.lbRQ2);
+            this.pnInspect.Controls.Add(this.lbZYRS2);
+            this.pnInspect.Controls.Add(this.lbSSRS1);
+            this.pnInspect.Controls.Add(this.lbZYRS1);
+            this.pnInspect.Controls.Add(this.lbRQ1);
+            this.pnInspect.Location = new System.Drawing.Point(127, 0);
+            this.pnInspect.Name = "pnInspect";
+            this.pnInspect.Size = new System.Drawing.Size(589, 67);
+            this.pnInspect.TabIndex = 297;
+            // 
+            // lbSSRS7
+            // 
+            this.lbSSRS7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbSSRS7.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSSRS7.ForeColor = System.Drawing.Color.Red;
+            this.lbSSRS7.Location = new System.Drawing.Point(504, 44);
+            this.lbSSRS7.Name = "lbSSRS7";
+            this.lbSSRS7.Size = new System.Drawing.Size(84, 23);
+            this.lbSSRS7.TabIndex = 125;
+            this.lbSSRS7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSSRS7.Paint += new System.Windows.Forms.PaintEventHandler(this.labelRightRed_Paint);
+            // 
+            // lbRQ7
+            // 
+            this.lbRQ7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbRQ7.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbRQ7.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbRQ7.Location = new System.Drawing.Point(504, 0);
+            this.lbRQ7.Name = "lbRQ7";
+            this.lbRQ7.Size = new System.Drawing.Size(84, 23);
+            this.lbRQ7.TabIndex = 124;
+            this.lbRQ7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbRQ7.Paint += new System.Windows.Forms.PaintEventHandler(this.labelRightRed_Paint);
+            this.lbRQ7.Click += new System.EventHandler(this.date_Click);
+            // 
+            // lbZYRS7
+            // 
+            this.lbZYRS7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbZYRS7.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbZYRS7.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbZYRS7.Location = new System.Drawing.Point(504, 22);
+            this.lbZYRS7.Name = "lbZYRS7";
+            this.lbZYRS7.Size = new System.Drawing.Size(84, 23);
+            this.lbZYRS7.TabIndex = 126;
+            this.lbZYRS7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbZYRS7.Paint += new System.Windows.Forms.PaintEventHandler(this.labelRightRed_Paint);
+            // 
+            // lbSSRS6
+            // 
+            this.lbSSRS6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbSSRS6.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSSRS6.ForeColor = System.Drawing.Color.Red;
+            this.lbSSRS6.Location = new System.Drawing.Point(420, 44);
+            this.lbSSRS6.Name = "lbSSRS6";
+            this.lbSSRS6.Size = new System.Drawing.Size(84, 23);
+            this.lbSSRS6.TabIndex = 123;
+            this.lbSSRS6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSSRS6.Paint += new System.Windows.Forms.PaintEventHandler(this.labelRightRed_Paint);
+            // 
+            // lbRQ6
+            // 
+            this.lbRQ6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbRQ6.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbRQ6.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbRQ6.Location = new System.Drawing.Point(420, 0);
+            this.lbRQ6.Name = "lbRQ6";
+            this.lbRQ6.Size = new System.Drawing.Size(84, 23);
+            this.lbRQ6.TabIndex = 122;
+            this.lbRQ6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbRQ6.Paint += new System.Windows.Forms.PaintEventHandler(this.labelRightRed_Paint);
+            this.lbRQ6.Click += new System.EventHandler(this.date_Click);
+            // 
+            // lbZYRS6
+            // 
+            this.lbZYRS6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbZYRS6.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbZYRS6.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbZYRS6.Location = new System.Drawing.Point(420, 22);
+            this.lbZYRS6.Name = "lbZYRS6";
+            this.lbZYRS6.Size = new System.Drawing.Size(84, 23);
+            this.lbZYRS6.TabIndex = 121;
+            this.lbZYRS6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbZYRS6.Paint += new System.Windows.Forms.PaintEventHandler(this.labelRightRed_Paint);
+            // 
+            // lbSSRS5
+            // 
+            this.lbSSRS5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbSSRS5.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSSRS5.ForeColor = System.Drawing.Color.Red;
+            this.lbSSRS5.Location = new System.Drawing.Point(336, 44);
+            this.lbSSRS5.Name = "lbSSRS5";
+            this.lbSSRS5.Size = new System.Drawing.Size(84, 23);
+            this.lbSSRS5.TabIndex = 119;
+            this.lbSSRS5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSSRS5.Paint += new System.Windows.Forms.PaintEventHandler(this.labelRightRed_Paint);
+            // 
+            // lbRQ5
+            // 
+            this.lbRQ5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbRQ5.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbRQ5.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbRQ5.Location = new System.Drawing.Point(336, 0);
+            this.lbRQ5.Name = "lbRQ5";
+            this.lbRQ5.Size = new System.Drawing.Size(84, 23);
+            this.lbRQ5.TabIndex = 120;
+            this.lbRQ5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbRQ5.Paint += new System.Windows.Forms.PaintEventHandler(this.labelRightRed_Paint);
+            this.lbRQ5.Click += new System.EventHandler(this.date_Click);
+            // 
+            // lbZYRS5
+            // 
+            this.lbZYRS5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbZYRS5.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbZYRS5.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbZYRS5.Location = new System.Drawing.Point(336, 22);
+            this.lbZYRS5.Name = "lbZYRS5";
+            this.lbZYRS5.Size = new System.Drawing.Size(84, 23);
+            this.lbZYRS5.TabIndex = 118;
+            this.lbZYRS5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbZYRS5.Paint += new System.Windows.Forms.PaintEventHandler(this.labelRightRed_Paint);
+            // 
+            // lbSSRS4
+            // 
+            this.lbSSRS4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbSSRS4.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSSRS4.ForeColor = System.Drawing.Color.Red;
+            this.lbSSRS4.Location = new System.Drawing.Point(252, 44);
+            this.lbSSRS4.Name = "lbSSRS4";
+            this.lbSSRS4.Size = new System.Drawing.Size(84, 23);
+            this.lbSSRS4.TabIndex = 117;
+            this.lbSSRS4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSSRS4.Paint += new System.Windows.Forms.PaintEventHandler(this.labelRightRed_Paint);
+            // 
+            // lbRQ4
+            // 
+            this.lbRQ4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbRQ4.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbRQ4.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbRQ4.Location = new System.Drawing.Point(252, 0);
+            this.lbRQ4.Name = "lbRQ4";
+            this.lbRQ4.Size = new System.Drawing.Size(84, 23);
+            this.lbRQ4.TabIndex = 116;
+            this.lbRQ4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbRQ4.Paint += new System.Windows.Forms.PaintEventHandler(this.labelRightRed_Paint);
+            this.lbRQ4.Click += new System.EventHandler(this.date_Click);
+            // 
+            // lbZYRS4
+            // 
+            this.lbZYRS4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbZYRS4.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbZYRS4.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbZYRS4.Location = new System.Drawing.Point(252, 22);
+            this.lbZYRS4.Name = "lbZYRS4";
+            this.lbZYRS4.Size = new System.Drawing.Size(84, 23);
+            this.lbZYRS4.TabIndex = 115;
+            this.lbZYRS4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbZYRS4.Paint += new System.Windows.Forms.PaintEventHandler(this.labelRightRed_Paint);
+            // 
+            // lbSSRS3
+            // 
+            this.lbSSRS3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbSSRS3.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSSRS3.ForeColor = System.Drawing.Color.Red;
+            this.lbSSRS3.Location = new System.Drawing.Point(168, 44);
+            this.lbSSRS3.Name = "lbSSRS3";
+            this.lbSSRS3.Size = new System.Drawing.Size(84, 23);
+            this.lbSSRS3.TabIndex = 114;
+            this.lbSSRS3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSSRS3.Paint += new System.Windows.Forms.PaintEventHandler(this.labelRightRed_Paint);
+            // 
+            // lbRQ3
+            // 
+            this.lbRQ3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbRQ3.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbRQ3.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbRQ3.Location = new System.Drawing.Point(168, 0);
+            this.lbRQ3.Name = "lbRQ3";
+            this.lbRQ3.Size = new System.Drawing.Size(84, 23);
+            this.lbRQ3.TabIndex = 113;
+            this.lbRQ3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbRQ3.Paint += new System.Windows.Forms.PaintEventHandler(this.labelRightRed_Paint);
+            this.lbRQ3.Click += new System.EventHandler(this.date_Click);
+            // 
+            // lbZYRS3
+            // 
+            this.lbZYRS3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbZYRS3.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbZYRS3.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbZYRS3.Location = new System.Drawing.Point(168, 22);
+            this.lbZYRS3.Name = "lbZYRS3";
+            this.lbZYRS3.Size = new System.Drawing.Size(84, 23);
+            this.lbZYRS3.TabIndex = 112;
+            this.lbZYRS3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbZYRS3.Paint += new System.Windows.Forms.PaintEventHandler(this.labelRightRed_Paint);
+            // 
+            // lbSSRS2
+            // 
+            this.lbSSRS2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbSSRS2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSSRS2.ForeColor = System.Drawing.Color.Red;
+            this.lbSSRS2.Location = new System.Drawing.Point(84, 44);
+            this.lbSSRS2.Name = "lbSSRS2";
+            this.lbSSRS2.Size = new System.Drawing.Size(84, 23);
+            this.lbSSRS2.TabIndex = 111;
+            this.lbSSRS2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSSRS2.Paint += new System.Windows.Forms.PaintEventHandler(this.labelRightRed_Paint);
+            // 
+            // lbRQ2
+            // 
+            this.lbRQ2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbRQ2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbRQ2.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbRQ2.Location = new System.Drawing.Point(84, 0);
+            this.lbRQ2.Name = "lbRQ2";
+            this.lbRQ2.Size = new System.Drawing.Size(84, 23);
+            this.lbRQ2.TabIndex = 110;
+            this.lbRQ2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbRQ2.Paint += new System.Windows.Forms.PaintEventHandler(this.labelRightRed_Paint);
+            this.lbRQ2.Click += new System.EventHandler(this.date_Click);
+            // 
+            // lbZYRS2
+            // 
+            this.lbZYRS2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbZYRS2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbZYRS2.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbZYRS2.Location = new System.Drawing.Point(84, 22);
+            this.lbZYRS2.Name = "lbZYRS2";
+            this.lbZYRS2.Size = new System.Drawing.Size(84, 23);
+            this.lbZYRS2.TabIndex = 109;
+            this.lbZYRS2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbZYRS2.Paint += new System.Windows.Forms.PaintEventHandler(this.labelRightRed_Paint);
+            // 
+            // lbSSRS1
+            // 
+            this.lbSSRS1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbSSRS1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSSRS1.ForeColor = System.Drawing.Color.Red;
+            this.lbSSRS1.Location = new System.Drawing.Point(0, 44);
+            this.lbSSRS1.Name = "lbSSRS1";
+            this.lbSSRS1.Size = new System.Drawing.Size(84, 23);
+            this.lbSSRS1.TabIndex = 106;
+            this.lbSSRS1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSSRS1.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbZYRS1
+            // 
+            this.lbZYRS1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbZYRS1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbZYRS1.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbZYRS1.Location = new System.Drawing.Point(0, 22);
+            this.lbZYRS1.Name = "lbZYRS1";
+            this.lbZYRS1.Size = new System.Drawing.Size(84, 23);
+            this.lbZYRS1.TabIndex = 107;
+            this.lbZYRS1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbZYRS1.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbRQ1
+            // 
+            this.lbRQ1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbRQ1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbRQ1.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbRQ1.Location = new System.Drawing.Point(0, 0);
+            this.lbRQ1.Name = "lbRQ1";
+            this.lbRQ1.Size = new System.Drawing.Size(84, 23);
+            this.lbRQ1.TabIndex = 108;
+            this.lbRQ1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbRQ1.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            this.lbRQ1.Click += new System.EventHandler(this.date_Click);
+            // 
+            // pnSignValues1
+            // 
+            this.pnSignValues1.Controls.Add(this.lbSignValue121);
+            this.pnSignValues1.Controls.Add(this.lbSignValue101);
+            this.pnSignValues1.Controls.Add(this.lbSignValue111);
+            this.pnSignValues1.Controls.Add(this.lbSignValue11);
+            this.pnSignValues1.Controls.Add(this.lbSignValue51);
+            this.pnSignValues1.Controls.Add(this.lbSignValue31);
+            this.pnSignValues1.Controls.Add(this.lbSignValue21);
+            this.pnSignValues1.Controls.Add(this.lbSignValue91);
+            this.pnSignValues1.Controls.Add(this.lbSignValue71);
+            this.pnSignValues1.Controls.Add(this.lbSignValue81);
+            this.pnSignValues1.Controls.Add(this.lbSignValue61);
+            this.pnSignValues1.Controls.Add(this.lbSignValue41);
+            this.pnSignValues1.Controls.Add(this.lbSignValue01);
+            this.pnSignValues1.Location = new System.Drawing.Point(127, 689);
+            this.pnSignValues1.Name = "pnSignValues1";
+            this.pnSignValues1.Size = new System.Drawing.Size(84, 283);
+            this.pnSignValues1.TabIndex = 298;
+            this.pnSignValues1.Paint += new System.Windows.Forms.PaintEventHandler(this.pnSignsLable_Paint);
+            // 
+            // lbSignValue121
+            // 
+            this.lbSignValue121.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue121.Location = new System.Drawing.Point(0, 264);
+            this.lbSignValue121.Name = "lbSignValue121";
+            this.lbSignValue121.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue121.TabIndex = 141;
+            this.lbSignValue121.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue121.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue101
+            // 
+            this.lbSignValue101.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue101.Location = new System.Drawing.Point(0, 220);
+            this.lbSignValue101.Name = "lbSignValue101";
+            this.lbSignValue101.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue101.TabIndex = 140;
+            this.lbSignValue101.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue101.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue111
+            // 
+            this.lbSignValue111.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue111.Location = new System.Drawing.Point(0, 242);
+            this.lbSignValue111.Name = "lbSignValue111";
+            this.lbSignValue111.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue111.TabIndex = 139;
+            this.lbSignValue111.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue111.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue11
+            // 
+            this.lbSignValue11.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue11.Location = new System.Drawing.Point(0, 22);
+            this.lbSignValue11.Name = "lbSignValue11";
+            this.lbSignValue11.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue11.TabIndex = 131;
+            this.lbSignValue11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue11.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue51
+            // 
+            this.lbSignValue51.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue51.Location = new System.Drawing.Point(0, 110);
+            this.lbSignValue51.Name = "lbSignValue51";
+            this.lbSignValue51.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue51.TabIndex = 135;
+            this.lbSignValue51.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue51.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue31
+            // 
+            this.lbSignValue31.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue31.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lbSignValue31.Location = new System.Drawing.Point(0, 66);
+            this.lbSignValue31.Margin = new System.Windows.Forms.Padding(0);
+            this.lbSignValue31.Name = "lbSignValue31";
+            this.lbSignValue31.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue31.TabIndex = 134;
+            this.lbSignValue31.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue31.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue21
+            // 
+            this.lbSignValue21.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue21.Location = new System.Drawing.Point(0, 44);
+            this.lbSignValue21.Name = "lbSignValue21";
+            this.lbSignValue21.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue21.TabIndex = 138;
+            this.lbSignValue21.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue21.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue91
+            // 
+            this.lbSignValue91.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue91.Location = new System.Drawing.Point(0, 198);
+            this.lbSignValue91.Name = "lbSignValue91";
+            this.lbSignValue91.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue91.TabIndex = 137;
+            this.lbSignValue91.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue91.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue71
+            // 
+            this.lbSignValue71.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue71.Location = new System.Drawing.Point(0, 154);
+            this.lbSignValue71.Name = "lbSignValue71";
+            this.lbSignValue71.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue71.TabIndex = 136;
+            this.lbSignValue71.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue71.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue81
+            // 
+            this.lbSignValue81.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue81.Location = new System.Drawing.Point(0, 176);
+            this.lbSignValue81.Name = "lbSignValue81";
+            this.lbSignValue81.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue81.TabIndex = 133;
+            this.lbSignValue81.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue81.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue61
+            // 
+            this.lbSignValue61.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue61.Location = new System.Drawing.Point(0, 132);
+            this.lbSignValue61.Name = "lbSignValue61";
+            this.lbSignValue61.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue61.TabIndex = 132;
+            this.lbSignValue61.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue61.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue41
+            // 
+            this.lbSignValue41.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue41.Location = new System.Drawing.Point(0, 88);
+            this.lbSignValue41.Name = "lbSignValue41";
+            this.lbSignValue41.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue41.TabIndex = 130;
+            this.lbSignValue41.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue41.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue01
+            // 
+            this.lbSignValue01.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue01.Location = new System.Drawing.Point(0, 0);
+            this.lbSignValue01.Name = "lbSignValue01";
+            this.lbSignValue01.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue01.TabIndex = 129;
+            this.lbSignValue01.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue01.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // pnSignValues2
+            // 
+            this.pnSignValues2.Controls.Add(this.lbSignValue122);
+            this.pnSignValues2.Controls.Add(this.lbSignValue102);
+            this.pnSignValues2.Controls.Add(this.lbSignValue112);
+            this.pnSignValues2.Controls.Add(this.lbSignValue92);
+            this.pnSignValues2.Controls.Add(this.lbSignValue72);
+            this.pnSignValues2.Controls.Add(this.lbSignValue52);
+            this.pnSignValues2.Controls.Add(this.lbSignValue32);
+            this.pnSignValues2.Controls.Add(this.lbSignValue12);
+            this.pnSignValues2.Controls.Add(this.lbSignValue82);
+            this.pnSignValues2.Controls.Add(this.lbSignValue42);
+            this.pnSignValues2.Controls.Add(this.lbSignValue22);
+            this.pnSignValues2.Controls.Add(this.lbSignValue62);
+            this.pnSignValues2.Controls.Add(this.lbSignValue02);
+            this.pnSignValues2.Location = new System.Drawing.Point(211, 689);
+            this.pnSignValues2.Name = "pnSignValues2";
+            this.pnSignValues2.Size = new System.Drawing.Size(84, 283);
+            this.pnSignValues2.TabIndex = 299;
+            this.pnSignValues2.Paint += new System.Windows.Forms.PaintEventHandler(this.pnSignsLable_Paint);
+            // 
+            // lbSignValue122
+            // 
+            this.lbSignValue122.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue122.Location = new System.Drawing.Point(0, 264);
+            this.lbSignValue122.Name = "lbSignValue122";
+            this.lbSignValue122.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue122.TabIndex = 151;
+            this.lbSignValue122.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue122.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue102
+            // 
+            this.lbSignValue102.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue102.Location = new System.Drawing.Point(0, 220);
+            this.lbSignValue102.Name = "lbSignValue102";
+            this.lbSignValue102.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue102.TabIndex = 150;
+            this.lbSignValue102.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue102.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue112
+            // 
+            this.lbSignValue112.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue112.Location = new System.Drawing.Point(0, 242);
+            this.lbSignValue112.Name = "lbSignValue112";
+            this.lbSignValue112.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue112.TabIndex = 149;
+            this.lbSignValue112.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue112.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue92
+            // 
+            this.lbSignValue92.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue92.Location = new System.Drawing.Point(0, 198);
+            this.lbSignValue92.Name = "lbSignValue92";
+            this.lbSignValue92.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue92.TabIndex = 139;
+            this.lbSignValue92.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue92.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue72
+            // 
+            this.lbSignValue72.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue72.Location = new System.Drawing.Point(0, 154);
+            this.lbSignValue72.Name = "lbSignValue72";
+            this.lbSignValue72.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue72.TabIndex = 140;
+            this.lbSignValue72.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue72.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue52
+            // 
+            this.lbSignValue52.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue52.Location = new System.Drawing.Point(0, 110);
+            this.lbSignValue52.Name = "lbSignValue52";
+            this.lbSignValue52.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue52.TabIndex = 141;
+            this.lbSignValue52.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue52.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue32
+            // 
+            this.lbSignValue32.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue32.ForeColor = System.Drawing.Color.Black;
+            this.lbSignValue32.Location = new System.Drawing.Point(0, 66);
+            this.lbSignValue32.Name = "lbSignValue32";
+            this.lbSignValue32.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue32.TabIndex = 142;
+            this.lbSignValue32.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue32.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue12
+            // 
+            this.lbSignValue12.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue12.Location = new System.Drawing.Point(0, 22);
+            this.lbSignValue12.Name = "lbSignValue12";
+            this.lbSignValue12.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue12.TabIndex = 143;
+            this.lbSignValue12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue12.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue82
+            // 
+            this.lbSignValue82.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue82.Location = new System.Drawing.Point(0, 176);
+            this.lbSignValue82.Name = "lbSignValue82";
+            this.lbSignValue82.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue82.TabIndex = 146;
+            this.lbSignValue82.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue82.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue42
+            // 
+            this.lbSignValue42.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue42.Location = new System.Drawing.Point(0, 88);
+            this.lbSignValue42.Name = "lbSignValue42";
+            this.lbSignValue42.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue42.TabIndex = 144;
+            this.lbSignValue42.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue42.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue22
+            // 
+            this.lbSignValue22.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue22.Location = new System.Drawing.Point(0, 44);
+            this.lbSignValue22.Name = "lbSignValue22";
+            this.lbSignValue22.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue22.TabIndex = 148;
+            this.lbSignValue22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue22.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue62
+            // 
+            this.lbSignValue62.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue62.Location = new System.Drawing.Point(0, 132);
+            this.lbSignValue62.Name = "lbSignValue62";
+            this.lbSignValue62.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue62.TabIndex = 145;
+            this.lbSignValue62.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue62.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue02
+            // 
+            this.lbSignValue02.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue02.Location = new System.Drawing.Point(0, 0);
+            this.lbSignValue02.Name = "lbSignValue02";
+            this.lbSignValue02.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue02.TabIndex = 147;
+            this.lbSignValue02.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue02.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // pnSignValues3
+            // 
+            this.pnSignValues3.Controls.Add(this.lbSignValue123);
+            this.pnSignValues3.Controls.Add(this.lbSignValue103);
+            this.pnSignValues3.Controls.Add(this.lbSignValue113);
+            this.pnSignValues3.Controls.Add(this.lbSignValue03);
+            this.pnSignValues3.Controls.Add(this.lbSignValue73);
+            this.pnSignValues3.Controls.Add(this.lbSignValue53);
+            this.pnSignValues3.Controls.Add(this.lbSignValue33);
+            this.pnSignValues3.Controls.Add(this.lbSignValue13);
+            this.pnSignValues3.Controls.Add(this.lbSignValue83);
+            this.pnSignValues3.Controls.Add(this.lbSignValue63);
+            this.pnSignValues3.Controls.Add(this.lbSignValue43);
+            this.pnSignValues3.Controls.Add(this.lbSignValue23);
+            this.pnSignValues3.Controls.Add(this.lbSignValue93);
+            this.pnSignValues3.Location = new System.Drawing.Point(295, 689);
+            this.pnSignValues3.Name = "pnSignValues3";
+            this.pnSignValues3.Size = new System.Drawing.Size(84, 283);
+            this.pnSignValues3.TabIndex = 300;
+            this.pnSignValues3.Paint += new System.Windows.Forms.PaintEventHandler(this.pnSignsLable_Paint);
+            // 
+            // lbSignValue123
+            // 
+            this.lbSignValue123.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue123.Location = new System.Drawing.Point(0, 264);
+            this.lbSignValue123.Name = "lbSignValue123";
+            this.lbSignValue123.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue123.TabIndex = 191;
+            this.lbSignValue123.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue123.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue103
+            // 
+            this.lbSignValue103.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue103.Location = new System.Drawing.Point(0, 220);
+            this.lbSignValue103.Name = "lbSignValue103";
+            this.lbSignValue103.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue103.TabIndex = 190;
+            this.lbSignValue103.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue103.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue113
+            // 
+            this.lbSignValue113.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue113.Location = new System.Drawing.Point(0, 242);
+            this.lbSignValue113.Name = "lbSignValue113";
+            this.lbSignValue113.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue113.TabIndex = 189;
+            this.lbSignValue113.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue113.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue03
+            // 
+            this.lbSignValue03.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue03.Location = new System.Drawing.Point(0, 0);
+            this.lbSignValue03.Name = "lbSignValue03";
+            this.lbSignValue03.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue03.TabIndex = 188;
+            this.lbSignValue03.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue03.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue73
+            // 
+            this.lbSignValue73.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue73.Location = new System.Drawing.Point(0, 154);
+            this.lbSignValue73.Name = "lbSignValue73";
+            this.lbSignValue73.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue73.TabIndex = 180;
+            this.lbSignValue73.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue73.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue53
+            // 
+            this.lbSignValue53.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue53.Location = new System.Drawing.Point(0, 110);
+            this.lbSignValue53.Name = "lbSignValue53";
+            this.lbSignValue53.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue53.TabIndex = 181;
+            this.lbSignValue53.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue53.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue33
+            // 
+            this.lbSignValue33.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue33.Location = new System.Drawing.Point(0, 66);
+            this.lbSignValue33.Name = "lbSignValue33";
+            this.lbSignValue33.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue33.TabIndex = 182;
+            this.lbSignValue33.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue33.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue13
+            // 
+            this.lbSignValue13.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue13.Location = new System.Drawing.Point(0, 22);
+            this.lbSignValue13.Name = "lbSignValue13";
+            this.lbSignValue13.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue13.TabIndex = 183;
+            this.lbSignValue13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue13.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue83
+            // 
+            this.lbSignValue83.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue83.Location = new System.Drawing.Point(0, 176);
+            this.lbSignValue83.Name = "lbSignValue83";
+            this.lbSignValue83.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue83.TabIndex = 184;
+            this.lbSignValue83.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue83.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue63
+            // 
+            this.lbSignValue63.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue63.Location = new System.Drawing.Point(0, 132);
+            this.lbSignValue63.Name = "lbSignValue63";
+            this.lbSignValue63.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue63.TabIndex = 187;
+            this.lbSignValue63.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue63.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue43
+            // 
+            this.lbSignValue43.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue43.Location = new System.Drawing.Point(0, 88);
+            this.lbSignValue43.Name = "lbSignValue43";
+            this.lbSignValue43.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue43.TabIndex = 186;
+            this.lbSignValue43.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue43.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue23
+            // 
+            this.lbSignValue23.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue23.Location = new System.Drawing.Point(0, 44);
+            this.lbSignValue23.Name = "lbSignValue23";
+            this.lbSignValue23.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue23.TabIndex = 185;
+            this.lbSignValue23.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue23.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue93
+            // 
+            this.lbSignValue93.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue93.Location = new System.Drawing.Point(0, 198);
+            this.lbSignValue93.Name = "lbSignValue93";
+            this.lbSignValue93.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue93.TabIndex = 179;
+            this.lbSignValue93.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue93.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // pnSignValues4
+            // 
+            this.pnSignValues4.Controls.Add(this.lbSignValue124);
+            this.pnSignValues4.Controls.Add(this.lbSignValue104);
+            this.pnSignValues4.Controls.Add(this.lbSignValue114);
+            this.pnSignValues4.Controls.Add(this.lbSignValue04);
+            this.pnSignValues4.Controls.Add(this.lbSignValue94);
+            this.pnSignValues4.Controls.Add(this.lbSignValue74);
+            this.pnSignValues4.Controls.Add(this.lbSignValue54);
+            this.pnSignValues4.Controls.Add(this.lbSignValue34);
+            this.pnSignValues4.Controls.Add(this.lbSignValue14);
+            this.pnSignValues4.Controls.Add(this.lbSignValue84);
+            this.pnSignValues4.Controls.Add(this.lbSignValue64);
+            this.pnSignValues4.Controls.Add(this.lbSignValue44);
+            this.pnSignValues4.Controls.Add(this.lbSignValue24);
+            this.pnSignValues4.Location = new System.Drawing.Point(379, 689);
+            this.pnSignValues4.Name = "pnSignValues4";
+            this.pnSignValues4.Size = new System.Drawing.Size(84, 283);
+            this.pnSignValues4.TabIndex = 301;
+            this.pnSignValues4.Paint += new System.Windows.Forms.PaintEventHandler(this.pnSignsLable_Paint);
+            // 
+            // lbSignValue124
+            // 
+            this.lbSignValue124.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue124.Location = new System.Drawing.Point(0, 264);
+            this.lbSignValue124.Name = "lbSignValue124";
+            this.lbSignValue124.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue124.TabIndex = 231;
+            this.lbSignValue124.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue124.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue104
+            // 
+            this.lbSignValue104.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue104.Location = new System.Drawing.Point(0, 220);
+            this.lbSignValue104.Name = "lbSignValue104";
+            this.lbSignValue104.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue104.TabIndex = 230;
+            this.lbSignValue104.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue104.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue114
+            // 
+            this.lbSignValue114.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue114.Location = new System.Drawing.Point(0, 242);
+            this.lbSignValue114.Name = "lbSignValue114";
+            this.lbSignValue114.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue114.TabIndex = 229;
+            this.lbSignValue114.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue114.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue04
+            // 
+            this.lbSignValue04.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue04.Location = new System.Drawing.Point(0, 0);
+            this.lbSignValue04.Name = "lbSignValue04";
+            this.lbSignValue04.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue04.TabIndex = 228;
+            this.lbSignValue04.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue04.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue94
+            // 
+            this.lbSignValue94.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue94.Location = new System.Drawing.Point(0, 198);
+            this.lbSignValue94.Name = "lbSignValue94";
+            this.lbSignValue94.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue94.TabIndex = 227;
+            this.lbSignValue94.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue94.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue74
+            // 
+            this.lbSignValue74.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue74.Location = new System.Drawing.Point(0, 154);
+            this.lbSignValue74.Name = "lbSignValue74";
+            this.lbSignValue74.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue74.TabIndex = 226;
+            this.lbSignValue74.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue74.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue54
+            // 
+            this.lbSignValue54.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue54.Location = new System.Drawing.Point(0, 110);
+            this.lbSignValue54.Name = "lbSignValue54";
+            this.lbSignValue54.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue54.TabIndex = 225;
+            this.lbSignValue54.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue54.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue34
+            // 
+            this.lbSignValue34.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue34.Location = new System.Drawing.Point(0, 66);
+            this.lbSignValue34.Name = "lbSignValue34";
+            this.lbSignValue34.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue34.TabIndex = 219;
+            this.lbSignValue34.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue34.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue14
+            // 
+            this.lbSignValue14.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue14.Location = new System.Drawing.Point(0, 22);
+            this.lbSignValue14.Name = "lbSignValue14";
+            this.lbSignValue14.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue14.TabIndex = 220;
+            this.lbSignValue14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue14.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue84
+            // 
+            this.lbSignValue84.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue84.Location = new System.Drawing.Point(0, 176);
+            this.lbSignValue84.Name = "lbSignValue84";
+            this.lbSignValue84.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue84.TabIndex = 221;
+            this.lbSignValue84.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue84.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue64
+            // 
+            this.lbSignValue64.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue64.Location = new System.Drawing.Point(0, 132);
+            this.lbSignValue64.Name = "lbSignValue64";
+            this.lbSignValue64.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue64.TabIndex = 222;
+            this.lbSignValue64.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue64.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue44
+            // 
+            this.lbSignValue44.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue44.Location = new System.Drawing.Point(0, 88);
+            this.lbSignValue44.Name = "lbSignValue44";
+            this.lbSignValue44.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue44.TabIndex = 223;
+            this.lbSignValue44.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue44.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue24
+            // 
+            this.lbSignValue24.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue24.Location = new System.Drawing.Point(0, 44);
+            this.lbSignValue24.Name = "lbSignValue24";
+            this.lbSignValue24.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue24.TabIndex = 224;
+            this.lbSignValue24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue24.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // pnSignValues5
+            // 
+            this.pnSignValues5.Controls.Add(this.lbSignValue125);
+            this.pnSignValues5.Controls.Add(this.lbSignValue105);
+            this.pnSignValues5.Controls.Add(this.lbSignValue115);
+            this.pnSignValues5.Controls.Add(this.lbSignValue05);
+            this.pnSignValues5.Controls.Add(this.lbSignValue95);
+            this.pnSignValues5.Controls.Add(this.lbSignValue75);
+            this.pnSignValues5.Controls.Add(this.lbSignValue55);
+            this.pnSignValues5.Controls.Add(this.lbSignValue35);
+            this.pnSignValues5.Controls.Add(this.lbSignValue15);
+            this.pnSignValues5.Controls.Add(this.lbSignValue85);
+            this.pnSignValues5.Controls.Add(this.lbSignValue65);
+            this.pnSignValues5.Controls.Add(this.lbSignValue45);
+            this.pnSignValues5.Controls.Add(this.lbSignValue25);
+            this.pnSignValues5.Location = new System.Drawing.Point(463, 689);
+            this.pnSignValues5.Name = "pnSignValues5";
+            this.pnSignValues5.Size = new System.Drawing.Size(84, 283);
+            this.pnSignValues5.TabIndex = 302;
+            this.pnSignValues5.Paint += new System.Windows.Forms.PaintEventHandler(this.pnSignsLable_Paint);
+            // 
+            // lbSignValue125
+            // 
+            this.lbSignValue125.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue125.Location = new System.Drawing.Point(0, 264);
+            this.lbSignValue125.Name = "lbSignValue125";
+            this.lbSignValue125.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue125.TabIndex = 279;
+            this.lbSignValue125.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue125.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue105
+            // 
+            this.lbSignValue105.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue105.Location = new System.Drawing.Point(0, 220);
+            this.lbSignValue105.Name = "lbSignValue105";
+            this.lbSignValue105.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue105.TabIndex = 278;
+            this.lbSignValue105.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue105.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue115
+            // 
+            this.lbSignValue115.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue115.Location = new System.Drawing.Point(0, 242);
+            this.lbSignValue115.Name = "lbSignValue115";
+            this.lbSignValue115.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue115.TabIndex = 277;
+            this.lbSignValue115.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue115.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue05
+            // 
+            this.lbSignValue05.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue05.Location = new System.Drawing.Point(0, 0);
+            this.lbSignValue05.Name = "lbSignValue05";
+            this.lbSignValue05.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue05.TabIndex = 268;
+            this.lbSignValue05.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue05.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue95
+            // 
+            this.lbSignValue95.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue95.Location = new System.Drawing.Point(0, 198);
+            this.lbSignValue95.Name = "lbSignValue95";
+            this.lbSignValue95.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue95.TabIndex = 276;
+            this.lbSignValue95.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue95.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue75
+            // 
+            this.lbSignValue75.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue75.Location = new System.Drawing.Point(0, 154);
+            this.lbSignValue75.Name = "lbSignValue75";
+            this.lbSignValue75.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue75.TabIndex = 275;
+            this.lbSignValue75.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue75.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue55
+            // 
+            this.lbSignValue55.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue55.Location = new System.Drawing.Point(0, 110);
+            this.lbSignValue55.Name = "lbSignValue55";
+            this.lbSignValue55.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue55.TabIndex = 274;
+            this.lbSignValue55.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue55.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue35
+            // 
+            this.lbSignValue35.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue35.Location = new System.Drawing.Point(0, 66);
+            this.lbSignValue35.Name = "lbSignValue35";
+            this.lbSignValue35.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue35.TabIndex = 273;
+            this.lbSignValue35.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue35.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue15
+            // 
+            this.lbSignValue15.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue15.Location = new System.Drawing.Point(0, 22);
+            this.lbSignValue15.Name = "lbSignValue15";
+            this.lbSignValue15.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue15.TabIndex = 272;
+            this.lbSignValue15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue15.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue85
+            // 
+            this.lbSignValue85.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue85.Location = new System.Drawing.Point(0, 176);
+            this.lbSignValue85.Name = "lbSignValue85";
+            this.lbSignValue85.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue85.TabIndex = 271;
+            this.lbSignValue85.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue85.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue65
+            // 
+            this.lbSignValue65.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue65.Location = new System.Drawing.Point(0, 132);
+            this.lbSignValue65.Name = "lbSignValue65";
+            this.lbSignValue65.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue65.TabIndex = 270;
+            this.lbSignValue65.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue65.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue45
+            // 
+            this.lbSignValue45.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue45.Location = new System.Drawing.Point(0, 88);
+            this.lbSignValue45.Name = "lbSignValue45";
+            this.lbSignValue45.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue45.TabIndex = 269;
+            this.lbSignValue45.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue45.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue25
+            // 
+            this.lbSignValue25.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue25.Location = new System.Drawing.Point(0, 44);
+            this.lbSignValue25.Name = "lbSignValue25";
+            this.lbSignValue25.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue25.TabIndex = 267;
+            this.lbSignValue25.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue25.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // pnSignValues6
+            // 
+            this.pnSignValues6.Controls.Add(this.lbSignValue126);
+            this.pnSignValues6.Controls.Add(this.lbSignValue106);
+            this.pnSignValues6.Controls.Add(this.lbSignValue116);
+            this.pnSignValues6.Controls.Add(this.lbSignValue06);
+            this.pnSignValues6.Controls.Add(this.lbSignValue96);
+            this.pnSignValues6.Controls.Add(this.lbSignValue76);
+            this.pnSignValues6.Controls.Add(this.lbSignValue56);
+            this.pnSignValues6.Controls.Add(this.lbSignValue36);
+            this.pnSignValues6.Controls.Add(this.lbSignValue16);
+            this.pnSignValues6.Controls.Add(this.lbSignValue86);
+            this.pnSignValues6.Controls.Add(this.lbSignValue66);
+            this.pnSignValues6.Controls.Add(this.lbSignValue46);
+            this.pnSignValues6.Controls.Add(this.lbSignValue26);
+            this.pnSignValues6.Location = new System.Drawing.Point(547, 689);
+            this.pnSignValues6.Name = "pnSignValues6";
+            this.pnSignValues6.Size = new System.Drawing.Size(84, 283);
+            this.pnSignValues6.TabIndex = 303;
+            this.pnSignValues6.Paint += new System.Windows.Forms.PaintEventHandler(this.pnSignsLable_Paint);
+            // 
+            // lbSignValue126
+            // 
+            this.lbSignValue126.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue126.Location = new System.Drawing.Point(0, 264);
+            this.lbSignValue126.Name = "lbSignValue126";
+            this.lbSignValue126.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue126.TabIndex = 298;
+            this.lbSignValue126.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue126.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue106
+            // 
+            this.lbSignValue106.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue106.Location = new System.Drawing.Point(0, 220);
+            this.lbSignValue106.Name = "lbSignValue106";
+            this.lbSignValue106.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue106.TabIndex = 297;
+            this.lbSignValue106.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue106.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue116
+            // 
+            this.lbSignValue116.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue116.Location = new System.Drawing.Point(0, 242);
+            this.lbSignValue116.Name = "lbSignValue116";
+            this.lbSignValue116.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue116.TabIndex = 296;
+            this.lbSignValue116.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue116.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue06
+            // 
+            this.lbSignValue06.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue06.Location = new System.Drawing.Point(0, 0);
+            this.lbSignValue06.Name = "lbSignValue06";
+            this.lbSignValue06.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue06.TabIndex = 286;
+            this.lbSignValue06.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue06.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue96
+            // 
+            this.lbSignValue96.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue96.Location = new System.Drawing.Point(0, 198);
+            this.lbSignValue96.Name = "lbSignValue96";
+            this.lbSignValue96.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue96.TabIndex = 287;
+            this.lbSignValue96.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue96.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue76
+            // 
+            this.lbSignValue76.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue76.Location = new System.Drawing.Point(0, 154);
+            this.lbSignValue76.Name = "lbSignValue76";
+            this.lbSignValue76.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue76.TabIndex = 289;
+            this.lbSignValue76.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue76.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue56
+            // 
+            this.lbSignValue56.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue56.Location = new System.Drawing.Point(0, 110);
+            this.lbSignValue56.Name = "lbSignValue56";
+            this.lbSignValue56.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue56.TabIndex = 288;
+            this.lbSignValue56.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue56.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue36
+            // 
+            this.lbSignValue36.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue36.Location = new System.Drawing.Point(0, 66);
+            this.lbSignValue36.Name = "lbSignValue36";
+            this.lbSignValue36.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue36.TabIndex = 295;
+            this.lbSignValue36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue36.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue16
+            // 
+            this.lbSignValue16.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue16.Location = new System.Drawing.Point(0, 22);
+            this.lbSignValue16.Name = "lbSignValue16";
+            this.lbSignValue16.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue16.TabIndex = 294;
+            this.lbSignValue16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue16.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue86
+            // 
+            this.lbSignValue86.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue86.Location = new System.Drawing.Point(0, 176);
+            this.lbSignValue86.Name = "lbSignValue86";
+            this.lbSignValue86.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue86.TabIndex = 293;
+            this.lbSignValue86.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue86.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue66
+            // 
+            this.lbSignValue66.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue66.Location = new System.Drawing.Point(0, 132);
+            this.lbSignValue66.Name = "lbSignValue66";
+            this.lbSignValue66.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue66.TabIndex = 292;
+            this.lbSignValue66.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue66.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue46
+            // 
+            this.lbSignValue46.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue46.Location = new System.Drawing.Point(0, 88);
+            this.lbSignValue46.Name = "lbSignValue46";
+            this.lbSignValue46.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue46.TabIndex = 291;
+            this.lbSignValue46.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue46.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue26
+            // 
+            this.lbSignValue26.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue26.Location = new System.Drawing.Point(0, 44);
+            this.lbSignValue26.Name = "lbSignValue26";
+            this.lbSignValue26.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue26.TabIndex = 290;
+            this.lbSignValue26.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue26.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // pnSignValues7
+            // 
+            this.pnSignValues7.Controls.Add(this.lbSignValue127);
+            this.pnSignValues7.Controls.Add(this.lbSignValue107);
+            this.pnSignValues7.Controls.Add(this.lbSignValue117);
+            this.pnSignValues7.Controls.Add(this.lbSignValue07);
+            this.pnSignValues7.Controls.Add(this.lbSignValue97);
+            this.pnSignValues7.Controls.Add(this.lbSignValue77);
+            this.pnSignValues7.Controls.Add(this.lbSignValue57);
+            this.pnSignValues7.Controls.Add(this.lbSignValue37);
+            this.pnSignValues7.Controls.Add(this.lbSignValue17);
+            this.pnSignValues7.Controls.Add(this.lbSignValue87);
+            this.pnSignValues7.Controls.Add(this.lbSignValue67);
+            this.pnSignValues7.Controls.Add(this.lbSignValue47);
+            this.pnSignValues7.Controls.Add(this.lbSignValue27);
+            this.pnSignValues7.Location = new System.Drawing.Point(631, 689);
+            this.pnSignValues7.Name = "pnSignValues7";
+            this.pnSignValues7.Size = new System.Drawing.Size(84, 283);
+            this.pnSignValues7.TabIndex = 304;
+            this.pnSignValues7.Paint += new System.Windows.Forms.PaintEventHandler(this.pnSignsLable_Paint);
+            // 
+            // lbSignValue127
+            // 
+            this.lbSignValue127.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue127.Location = new System.Drawing.Point(0, 264);
+            this.lbSignValue127.Name = "lbSignValue127";
+            this.lbSignValue127.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue127.TabIndex = 308;
+            this.lbSignValue127.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue127.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue107
+            // 
+            this.lbSignValue107.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue107.Location = new System.Drawing.Point(0, 220);
+            this.lbSignValue107.Name = "lbSignValue107";
+            this.lbSignValue107.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue107.TabIndex = 307;
+            this.lbSignValue107.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue107.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue117
+            // 
+            this.lbSignValue117.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue117.Location = new System.Drawing.Point(0, 242);
+            this.lbSignValue117.Name = "lbSignValue117";
+            this.lbSignValue117.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue117.TabIndex = 306;
+            this.lbSignValue117.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue117.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue07
+            // 
+            this.lbSignValue07.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue07.Location = new System.Drawing.Point(0, 0);
+            this.lbSignValue07.Name = "lbSignValue07";
+            this.lbSignValue07.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue07.TabIndex = 304;
+            this.lbSignValue07.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue07.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue97
+            // 
+            this.lbSignValue97.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue97.Location = new System.Drawing.Point(0, 198);
+            this.lbSignValue97.Name = "lbSignValue97";
+            this.lbSignValue97.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue97.TabIndex = 305;
+            this.lbSignValue97.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue97.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue77
+            // 
+            this.lbSignValue77.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue77.Location = new System.Drawing.Point(0, 154);
+            this.lbSignValue77.Name = "lbSignValue77";
+            this.lbSignValue77.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue77.TabIndex = 303;
+            this.lbSignValue77.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue77.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue57
+            // 
+            this.lbSignValue57.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue57.Location = new System.Drawing.Point(0, 110);
+            this.lbSignValue57.Name = "lbSignValue57";
+            this.lbSignValue57.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue57.TabIndex = 301;
+            this.lbSignValue57.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue57.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue37
+            // 
+            this.lbSignValue37.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue37.Location = new System.Drawing.Point(0, 66);
+            this.lbSignValue37.Name = "lbSignValue37";
+            this.lbSignValue37.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue37.TabIndex = 300;
+            this.lbSignValue37.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue37.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue17
+            // 
+            this.lbSignValue17.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue17.Location = new System.Drawing.Point(0, 22);
+            this.lbSignValue17.Name = "lbSignValue17";
+            this.lbSignValue17.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue17.TabIndex = 299;
+            this.lbSignValue17.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue17.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue87
+            // 
+            this.lbSignValue87.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue87.Location = new System.Drawing.Point(0, 176);
+            this.lbSignValue87.Name = "lbSignValue87";
+            this.lbSignValue87.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue87.TabIndex = 298;
+            this.lbSignValue87.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue87.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue67
+            // 
+            this.lbSignValue67.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue67.Location = new System.Drawing.Point(0, 132);
+            this.lbSignValue67.Name = "lbSignValue67";
+            this.lbSignValue67.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue67.TabIndex = 297;
+            this.lbSignValue67.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue67.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue47
+            // 
+            this.lbSignValue47.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue47.Location = new System.Drawing.Point(0, 88);
+            this.lbSignValue47.Name = "lbSignValue47";
+            this.lbSignValue47.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue47.TabIndex = 296;
+            this.lbSignValue47.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue47.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // lbSignValue27
+            // 
+            this.lbSignValue27.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSignValue27.Location = new System.Drawing.Point(0, 44);
+            this.lbSignValue27.Name = "lbSignValue27";
+            this.lbSignValue27.Size = new System.Drawing.Size(85, 23);
+            this.lbSignValue27.TabIndex = 302;
+            this.lbSignValue27.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lbSignValue27.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // panel4
+            // 
+            this.panel4.Controls.Add(this.label48);
+            this.panel4.Controls.Add(this.label47);
+            this.panel4.Controls.Add(this.label46);
+            this.panel4.Controls.Add(this.label45);
+            this.panel4.Location = new System.Drawing.Point(-1, 0);
+            this.panel4.Name = "panel4";
+            this.panel4.Size = new System.Drawing.Size(128, 89);
+            this.panel4.TabIndex = 307;
+            // 
+            // label48
+            // 
+            this.label48.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label48.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label48.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.label48.Location = new System.Drawing.Point(1, 66);
+            this.label48.Name = "label48";
+            this.label48.Size = new System.Drawing.Size(127, 23);
+            this.label48.TabIndex = 12;
+            this.label48.Text = "时 间  (小 时)";
+            this.label48.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label48.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // label47
+            // 
+            this.label47.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label47.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label47.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.label47.Location = new System.Drawing.Point(1, 44);
+            this.label47.Name = "label47";
+            this.label47.Size = new System.Drawing.Size(127, 23);
+            this.label47.TabIndex = 13;
+            this.label47.Text = "手 术 后 日 期";
+            this.label47.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label47.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // label46
+            // 
+            this.label46.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label46.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label46.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.label46.Location = new System.Drawing.Point(1, 22);
+            this.label46.Name = "label46";
+            this.label46.Size = new System.Drawing.Size(127, 23);
+            this.label46.TabIndex = 10;
+            this.label46.Text = "住  院  日 数";
+            this.label46.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label46.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // label45
+            // 
+            this.label45.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label45.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label45.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.label45.Location = new System.Drawing.Point(1, 0);
+            this.label45.Name = "label45";
+            this.label45.Size = new System.Drawing.Size(127, 23);
+            this.label45.TabIndex = 11;
+            this.label45.Text = "日         期";
+            this.label45.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label45.Paint += new System.Windows.Forms.PaintEventHandler(this.label_Paint);
+            // 
+            // label1
+            // 
+            this.label1.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.label1.Location = new System.Drawing.Point(727, 92);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(6, 976);
+            this.label1.TabIndex = 308;
+            this.label1.Text = resources.GetString("label1.Text");
+            this.label1.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            // 
+            // lbPage
+            // 
+            this.lbPage.AutoSize = true;
+            this.lbPage.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbPage.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbPage.Location = new System.Drawing.Point(353, 1080);
+            this.lbPage.Name = "lbPage";
+            this.lbPage.Size = new System.Drawing.Size(16, 16);
+            this.lbPage.TabIndex = 21;
+            this.lbPage.Text = "1";
+            // 
+            // label153
+            // 
+            this.label153.AutoSize = true;
+            this.label153.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label153.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.label153.Location = new System.Drawing.Point(381, 1080);
+            this.label153.Name = "label153";
+            this.label153.Size = new System.Drawing.Size(24, 16);
+            this.label153.TabIndex = 20;
+            this.label153.Text = "页";
+            // 
+            // label151
+            // 
+            this.label151.AutoSize = true;
+            this.label151.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label151.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.label151.Location = new System.Drawing.Point(326, 1080);
+            this.label151.Name = "label151";
+            this.label151.Size = new System.Drawing.Size(24, 16);
+            this.label151.TabIndex = 19;
+            this.label151.Text = "第";
+            // 
+            // lbSubTitle
+            // 
+            this.lbSubTitle.Font = new System.Drawing.Font("宋体", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbSubTitle.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.lbSubTitle.Location = new System.Drawing.Point(40, 30);
+            this.lbSubTitle.Name = "lbSubTitle";
+            this.lbSubTitle.Size = new System.Drawing.Size(660, 33);
+            this.lbSubTitle.TabIndex = 5;
+            this.lbSubTitle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // AnimalHeatReport2
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
+            this.BackColor = System.Drawing.Color.White;
+            this.Controls.Add(this.lbBC);
+            this.Controls.Add(this.label9);
+            this.Controls.Add(this.label8);
+            this.Controls.Add(this.lbRYRQ);
+            this.Controls.Add(this.label6);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.label7);
+            this.Controls.Add(this.lbZYH);
+            this.Controls.Add(this.lbXM);
+            this.Controls.Add(this.lbKB);
+            this.Controls.Add(this.lbSubTitle);
+            this.Controls.Add(this.lbPage);
+            this.Controls.Add(this.label153);
+            this.Controls.Add(this.label151);
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.lbTitle);
+            this.Controls.Add(this.label1);
+            this.Name = "AnimalHeatReport2";
+            this.Size = new System.Drawing.Size(744, 1111);
+            this.panel1.ResumeLayout(false);
+            this.contextMenuStrip1.ResumeLayout(false);
+            this.panel3.ResumeLayout(false);
+            this.pnAnimal.ResumeLayout(false);
+            this.pnAnimal.PerformLayout();
+            this.pnPulse.ResumeLayout(false);
+            this.pnPulse.PerformLayout();
+            this.pnBreath.ResumeLayout(false);
+            this.pnBreath.PerformLayout();
+            this.panel2.ResumeLayout(false);
+            this.pnSignsLable.ResumeLayout(false);
+            this.pnInspect.ResumeLayout(false);
+            this.pnSignValues1.ResumeLayout(false);
+            this.pnSignValues2.ResumeLayout(false);
+            this.pnSignValues3.ResumeLayout(false);
+            this.pnSignValues4.ResumeLayout(false);
+            this.pnSignValues5.ResumeLayout(false);
+            this.pnSignValues6.ResumeLayout(false);
+            this.pnSignValues7.ResumeLayout(false);
+            this.panel4.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+    }
+}
+
+#pragma warning restore 1591
