@@ -1069,6 +1069,7 @@ namespace UCAnimalHeat
                         return null;
                     }
                     if (listSymbolPoint[currentIndex].SymbolHeatType == HeatType.None
+                        || listSymbolPoint[currentIndex].SymbolHeatType == HeatType.Normal
                         || listSymbolPoint[currentIndex].SymbolHeatType == HeatType.Up
                         || listSymbolPoint[currentIndex].SymbolHeatType == HeatType.CheckedTT)
                     {
@@ -1090,6 +1091,7 @@ namespace UCAnimalHeat
                             // CheckedTT, the nearest earlier point is taken whatever its heat
                             // type.
                             if (listSymbolPoint[i].SymbolHeatType == HeatType.None ||
+                                listSymbolPoint[i].SymbolHeatType == HeatType.Normal ||
                                 listSymbolPoint[currentIndex].SymbolHeatType == HeatType.CheckedTT)
                             {
                                 symbol = new CtrlSymbol();
@@ -1661,10 +1663,10 @@ namespace UCAnimalHeat
         //体温数值转换
         public decimal ConvertHeightToValue(int type, int py)
         {
-            // Converts a panel y to a value. Type 0 is temperature from a 35 base with 0.2 per
-            // row; type 1 is pulse from 20 with 4 per row; any other type returns 0. When the row
-            // fraction is below 0.1 or above 0.9, half a step is added. For example, py = 392
-            // gives 15.0 rows, so 35 + 3 + 0.1 = 38.1.
+            // Converts a panel y to a value. Type 0 is temperature from BaseAnimalHeat (34) with
+            // 0.2 per row, the scale AddListPoint plots on; type 1 is pulse from 20 with 4 per row;
+            // any other type returns 0. When the row fraction is below 0.1 or above 0.9, half a
+            // step is added. For example, py = 392 gives 15.0 rows, so 34 + 3 + 0.1 = 37.1.
             decimal ret = 0;//体温：无异常35 ~42
             decimal decValue;
             if (type == 0)
@@ -1673,11 +1675,11 @@ namespace UCAnimalHeat
                 decValue = (decimal)((TotalHeight - py) / (double)GridWidthHeight);
                 if (decValue - (int)decValue >= 0.1M && decValue - (int)decValue <= 0.9M)
                 {
-                    ret = (decimal)35 + (int)decValue * 0.2M;
+                    ret = BaseAnimalHeat + (int)decValue * 0.2M;
                 }
                 else
                 {
-                    ret = (decimal)35 + (int)decValue * 0.2M + 0.2M / 2;
+                    ret = BaseAnimalHeat + (int)decValue * 0.2M + 0.2M / 2;
                 }
             }
             else if (type == 1)

@@ -15,6 +15,7 @@ namespace UCAnimalHeat
             Bitmap bitmap = new Bitmap(control.Width, control.Height, g);
             int w = control.Width;
             int h = control.Height;
+            control.DrawToBitmap(bitmap, new Rectangle(0, 0, w, h));
             BitmapData bmd = bitmap.LockBits(new Rectangle(0, 0, w, h), ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
             byte* p = (byte*)(void*)bmd.Scan0;
             // Rows are padded so each stride is a multiple of 4 bytes. For example, a width of 5

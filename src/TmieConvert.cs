@@ -37,7 +37,7 @@ namespace UCAnimalHeat
         /// </summary>
         public string TimeToChinese(string time)
         {
-            string Pattern = @"(((0?[0-9])|([1-2][0-3]))\:([0-5]?[0-9])((\s)|(\:([0-5]?[0-9]))))?$";
+            string Pattern = @"(((0?[0-9])|([1-2][0-3]))\:([0-5]?[0-9])((\s)|(\:([0-5]?[0-9])))?)?$";
             
             if (System.Text.RegularExpressions.Regex.Match(time, Pattern).Length != 0)
             {
