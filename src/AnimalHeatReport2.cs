@@ -114,11 +114,33 @@ namespace UCAnimalHeat
         /// </summary>
         public bool inOutColorBlack = false;
         public bool isOntheClockDisplay = true;
+        /// <summary>
+        /// 报表大标题
+        /// </summary>
+        public string ReportTitle { get; set; }
+        /// <summary>
+        /// 报表小标题
+        /// </summary>
+        public string SubTitle { get; set; }
+        /// <summary>
+        /// 总页数
+        /// </summary>
+        public int PageCount { get; set; }
+        /// <summary>
+        /// 病人基本信息
+        /// </summary>
+        public PatientInfo PatientInfomation { get; set; }
+        /// <summary>
+        /// 表格线和文字的颜色，由 SetColor 按 colorFlag 设置
+        /// </summary>
+        private Color lineColor = Color.Black;
         #endregion
 
         #region 事件
         //定义一个委托  
         public delegate void DelEventHandler(object sender, EventArgs e);
+        private DelEventHandler x;
+        private EventHandler y;
         //定义一个自定义事件  
         public event DelEventHandler SymbolDelClick//命名规范，名词  
         {
@@ -1155,5 +1177,342 @@ namespace UCAnimalHeat
             vitalSignInfo.SignType13 = signValue13;
             this.SignsInfomations.Add(vitalSignInfo);
         }
+
+        #region 数据绑定
+        /// <summary>
+        /// 数据绑定：日期、住院日数、术后日数，体温单，生命体征表
+        /// </summary>
+        public void BindData()
+        {
+            // Entry i fills day column i + 1; entries past the seventh have no column.
+            for (int i = 0; i < InspectInfomations.Count && i < 7; i++)
+            {
+                InspectInfo inspectInfo = InspectInfomations[i];
+                if (inspectInfo.Date != "")
+                {
+                    Control date = pnInspect.Controls["lbRQ" + (i + 1)];
+                    date.Text = GetDateText(i);
+                    // The Tag keeps the whole date for the click and edit events.
+                    date.Tag = inspectInfo.Date;
+                }
+                pnInspect.Controls["lbZYRS" + (i + 1)].Text = inspectInfo.InHospitalDays == 0 ? "" : inspectInfo.InHospitalDays.ToString();
+                pnInspect.Controls["lbSSRS" + (i + 1)].Text = inspectInfo.OperationDays;
+            }
+
+            BindChartData();
+
+            for (int i = 0; i < SignsInfomations.Count && i < 7; i++)
+            {
+                FillSignValue(SignsInfomations[i], i + 1);
+            }
+        }
+
+        /// <summary>
+        /// 日期栏的写法：入院第一天和跨年写全日期，每周第一天和跨月写"MM-dd"，其余写"dd"
+        /// </summary>
+        private string GetDateText(int i)
+        {
+            string text = InspectInfomations[i].Date;
+            DateTime date = Convert.ToDateTime(text);
+            bool hasPrevious = i > 0;
+            DateTime previous = hasPrevious ? Convert.ToDateTime(InspectInfomations[i - 1].Date) : date;
+            if (InspectInfomations[i].InHospitalDays == 1 || previous.Year != date.Year || (i == 0 && date.Month == 1 && date.Day == 1))
+            {
+                return text;
+            }
+            if (InspectInfomations[i].InHospitalDays % 7 == 1 || !hasPrevious || previous.Month != date.Month)
+            {
+                return date.Month.ToString("00") + "-" + date.Day.ToString("00");
+            }
+            return date.Day.ToString("00");
+        }
+
+        /// <summary>
+        /// 把一天的生命体征写入该天的一列（lbSignValue[行][天]）
+        /// </summary>
+        private void FillSignValue(VitalSignsInfo signInfo, int day)
+        {
+            string[] values = { signInfo.SignType1, signInfo.SignType2, signInfo.SignType3, signInfo.SignType4, signInfo.SignType5, signInfo.SignType6, signInfo.SignType7,
+                signInfo.SignType8, signInfo.SignType9, signInfo.SignType10, signInfo.SignType11, signInfo.SignType12, signInfo.SignType13 };
+            Control pn = panel1.Controls["pnSignValues" + day];
+            for (int row = 0; row < values.Length; row++)
+            {
+                Label label = (Label)pn.Controls["lbSignValue" + row + day];
+                string value = values[row] ?? "";
+                // A value with "+" is drawn as a picture so that its "+" parts can be red.
+                if (value.Contains("+"))
+                {
+                    label.Text = "";
+                    label.Image = CreateImg(label, value);
+                }
+                else
+                {
+                    label.Image = null;
+                    label.Text = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 生成绘制了指定字符串的透明图片（"+"为红色，其他字符为标签的前景色）
+        /// </summary>
+        private Bitmap CreateImg(Label label, string value)
+        {
+            Bitmap bitmap = new Bitmap(label.Width, label.Height);
+            using (Graphics g = Graphics.FromImage(bitmap))
+            using (StringFormat format = new StringFormat(StringFormat.GenericTypographic))
+            {
+                float x = (label.Width - g.MeasureString(value, label.Font, PointF.Empty, format).Width) / 2;
+                float y = (label.Height - label.Font.GetHeight(g)) / 2;
+                foreach (char c in value)
+                {
+                    using (SolidBrush brush = new SolidBrush(c == '+' ? Color.Red : label.ForeColor))
+                    {
+                        g.DrawString(c.ToString(), label.Font, brush, x, y, format);
+                    }
+                    x += g.MeasureString(c.ToString(), label.Font, PointF.Empty, format).Width;
+                }
+            }
+            return bitmap;
+        }
+
+        /// <summary>
+        /// 绑定图形数据
+        /// </summary>
+        public void BindChartData()
+        {
+            ListSymbolSource.Clear();
+            ListSymbolSource.Add(AnimalHeatPoints);
+            ListSymbolSource.Add(PulsePoints);
+            ListSymbolSource.Add(HeartRatePoints);
+            ListSymbolSource.Add(BreathePoints);
+            ctrlAnimalHeat1.DataSource = ListSymbolSource;
+            ctrlAnimalHeat1.AddListPoint();
+            // Schemes 2 and 3 write the captions in black, the others in red.
+            Color color = (SymbolScheme == 2 || SymbolScheme == 3) ? Color.Black : Color.Red;
+            ctrlAnimalHeat1.AddInHisTimeText(InHisTimeInfomations, color, textOverlapping, inOutColorBlack);
+        }
+
+        /// <summary>
+        /// 清除图形数据（体温、脉搏、心率和入出院等事件）
+        /// </summary>
+        public void ClearChartData()
+        {
+            ctrlAnimalHeat1.Clear();
+            InHisTimeInfomations.Clear();
+            AnimalHeatPoints.Clear();
+            PulsePoints.Clear();
+            HeartRatePoints.Clear();
+        }
+
+        /// <summary>
+        /// 清除生命体征的标题
+        /// </summary>
+        public void ClearSignlable()
+        {
+            foreach (Control label in pnSignsLable.Controls)
+            {
+                label.Text = "";
+            }
+        }
+
+        /// <summary>
+        /// 清除全部数据：体温单、日期栏、生命体征表和它们的数据
+        /// </summary>
+        public void ClearData()
+        {
+            ClearChartData();
+            InspectInfomations.Clear();
+            BreathePoints.Clear();
+            BreathePointsNew.Clear();
+            SignsInfomations.Clear();
+            foreach (Control label in pnInspect.Controls)
+            {
+                label.Text = "";
+                label.Tag = null;
+            }
+            for (int day = 1; day <= 7; day++)
+            {
+                foreach (Label label in panel1.Controls["pnSignValues" + day].Controls)
+                {
+                    label.Text = "";
+                    label.Image = null;
+                }
+            }
+            ClearSignlable();
+        }
+        #endregion
+
+        #region 刻度和颜色
+        /// <summary>
+        /// 写体温、脉搏或呼吸的刻度标签
+        /// </summary>
+        private void InitSacleValues(ValueType valueType, string[] scaleValues, Panel pn)
+        {
+            string name = valueType == ValueType.AnimalHeat ? "lbAnimal" : (valueType == ValueType.Pulse ? "lbPulse" : "lbBreath");
+            initBaseValue(scaleValues, name, pn, valueType == ValueType.AnimalHeat);
+        }
+
+        /// <summary>
+        /// 把刻度值从下往上依次写入 name0、name1……，体温的刻度加"°C"
+        /// </summary>
+        private void initBaseValue(string[] scaleValues, string name, Panel pn, bool isAnimalHeat)
+        {
+            for (int i = 0; i < scaleValues.Length; i++)
+            {
+                Control label = pn.Controls[name + i];
+                if (label != null)
+                {
+                    label.Text = isAnimalHeat ? scaleValues[i] + "°C" : scaleValues[i];
+                }
+            }
+        }
+
+        /// <summary>
+        /// 按 colorFlag 设置表格线和文字的颜色：0 为黑色，其他为 DodgerBlue（同 CtrlAnimalHeat）
+        /// </summary>
+        private void SetColor()
+        {
+            lineColor = colorFlag == 0 ? Color.Black : Color.DodgerBlue;
+            SetColor(this.Controls);
+        }
+
+        private void SetColor(Control.ControlCollection controls)
+        {
+            foreach (Control control in controls)
+            {
+                if (control.ForeColor == Color.DodgerBlue)
+                {
+                    control.ForeColor = lineColor;
+                }
+                SetColor(control.Controls);
+            }
+        }
+
+        /// <summary>
+        /// 单元格、面板和时间栏的边线
+        /// </summary>
+        private void label_Paint(object sender, PaintEventArgs e)
+        {
+            Control control = (Control)sender;
+            using (Pen pen = new Pen(lineColor))
+            {
+                e.Graphics.DrawRectangle(pen, 0, 0, control.ClientSize.Width - 1, control.ClientSize.Height - 1);
+            }
+        }
+
+        /// <summary>
+        /// 第二至第七天的日期栏：左边是与体温单相接的红色日界线
+        /// </summary>
+        private void labelRightRed_Paint(object sender, PaintEventArgs e)
+        {
+            label_Paint(sender, e);
+            using (Pen pen = new Pen(Color.Red, 2))
+            {
+                e.Graphics.DrawLine(pen, 0, 0, 0, ((Control)sender).Height);
+            }
+        }
+
+        private void pnAnimal_Paint(object sender, PaintEventArgs e)
+        {
+            label_Paint(sender, e);
+        }
+
+        private void pnSignsLable_Paint(object sender, PaintEventArgs e)
+        {
+            label_Paint(sender, e);
+        }
+
+        private void ctrlTimeSpan_Paint(object sender, PaintEventArgs e)
+        {
+            label_Paint(sender, e);
+        }
+        #endregion
+
+        #region 鼠标编辑和右键菜单
+        /// <summary>
+        /// 体温单上的点击：解锁后，把编辑中点选的符号或按所选体征新加的点的日期、时点和值写入
+        /// TimeValueInfo，再抛出 MouseUp
+        /// </summary>
+        private void ctrlAnimalHeat1_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (isLock)
+            {
+                return;
+            }
+            CtrlSymbol symbol = ctrlAnimalHeat1.SelectSymbol;
+            int pointX = e.X;
+            int pointY = e.Y;
+            if (symbol != null)
+            {
+                if (!ctrlAnimalHeat1.IsEdit || !ctrlAnimalHeat1.IsSymbolClick)
+                {
+                    return;
+                }
+                pointX = symbol.Location.X + symbol.Width / 2;
+                pointY = symbol.Location.Y + symbol.Height / 2;
+                if (ctrlAnimalHeat1.SymbolEditMode == EditMode.Edit)
+                {
+                    TimeValueInfo.ValueType = 1;
+                }
+                if (symbol.SymbolValueType == ValueType.AnimalHeat)
+                {
+                    editType = 0;
+                }
+                else if (symbol.SymbolValueType == ValueType.Pulse)
+                {
+                    editType = 1;
+                }
+                ctrlAnimalHeat1.IsSymbolClick = false;
+            }
+            else if (ctrlAnimalHeat1.IsEdit || editType < 0)
+            {
+                return;
+            }
+            else
+            {
+                // ValueType 0 marks a new point.
+                TimeValueInfo.ValueType = 0;
+            }
+            // Each day is 84 px wide and holds six 14 px time slots.
+            int day = (int)Math.Ceiling(pointX / 84d);
+            int slot = (int)Math.Ceiling((pointX - (day - 1) * 84) / 14d);
+            Control date = pnInspect.Controls["lbRQ" + day];
+            TimeValueInfo.Date = date == null ? "" : Convert.ToString(date.Tag);
+            TimeValueInfo.Time = (slot >= 1 && slot <= 6) ? TimeSpan[slot - 1].ToString() : "";
+            TimeValueInfo.Value = ctrlAnimalHeat1.ConvertHeightToValue(editType, pointY).ToString();
+            TimeValueInfo.VatalType = editType;
+            this.OnMouseUp(e);
+        }
+
+        private void 解除锁定ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            isLock = !isLock;
+            if (isLock)
+            {
+                ctrlAnimalHeat1.IsEdit = false;
+            }
+            解除锁定ToolStripMenuItem.Text = isLock ? "解除锁定" : "锁定";
+            编辑ToolStripMenuItem.Enabled = !isLock;
+            体温ToolStripMenuItem.Enabled = !isLock;
+            脉搏ToolStripMenuItem.Enabled = !isLock;
+        }
+
+        private void 编辑ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ctrlAnimalHeat1.IsEdit = 编辑ToolStripMenuItem.Text == "编辑";
+            编辑ToolStripMenuItem.Text = ctrlAnimalHeat1.IsEdit ? "结束编辑" : "编辑";
+        }
+
+        private void 体温ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            editType = 0;
+        }
+
+        private void 脉搏ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            editType = 1;
+        }
+        #endregion
     }
 }

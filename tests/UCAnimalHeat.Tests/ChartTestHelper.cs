@@ -1,5 +1,7 @@
 using System;
 using System.Drawing;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace UCAnimalHeat.Tests
@@ -19,6 +21,17 @@ namespace UCAnimalHeat.Tests
             symbol.SymboLinkLine = new LinkLine(LinkType.Solid, color);
             symbol.SetCtrlWidthHeight(15, 15);
             return symbol;
+        }
+
+        /// <summary>Raises a control's event as a user's input would, through its On... method.</summary>
+        public static void Raise(Control control, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+        }
+
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).Single();
         }
 
         public static Bitmap Render(Control control)
