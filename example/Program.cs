@@ -9,7 +9,7 @@ namespace Example
 {
     /// <summary>
     /// The library's example host: it creates the control named on the command line (Form1,
-    /// CtrlAnimalHeat, CtrlBreathe or AnimalHeatReport2), fills it through its public calls with a few days of
+    /// CtrlAnimalHeat, CtrlBreathe, AnimalHeatReport2 or AnimalHeatReport), fills it through its public calls with a few days of
     /// readings and shows it in a window.
     /// </summary>
     static class Program
@@ -36,6 +36,10 @@ namespace Example
                 case "AnimalHeatReport2":
                     form.ClientSize = new Size(760, 1120);
                     form.Controls.Add(CreateAnimalHeatReport2());
+                    break;
+                case "AnimalHeatReport":
+                    form.ClientSize = new Size(760, 1040);
+                    form.Controls.Add(CreateAnimalHeatReport());
                     break;
                 default:
                     Console.Error.WriteLine("unknown control: " + name);
@@ -141,6 +145,45 @@ namespace Example
                 report.AddSignsInfo((day % 3).ToString(), (1200 + day * 50).ToString(), "1500", "1300", "120/80", day == 1 ? "62" : "", day == 1 ? "170" : "", "98", day == 2 ? "青霉素(-)" : "", day == 1 ? "无" : "", "1+2", "", "");
             }
             report.AddAnimalHeatPoint("37.6", 2, "18", 1);
+            report.AddHeartRatePoint("108", 2, "14");
+            report.AddInHisTimeInfo("10:30", InHisType.In, 1);
+            report.AddInHisTimeInfo("9:00", InHisType.Operation, 3);
+            report.AddInHisTimeInfoWithNoTime("16:00", InHisType.TurnIn, 5);
+            report.BindData();
+            return report;
+        }
+
+        static AnimalHeatReport CreateAnimalHeatReport()
+        {
+            AnimalHeatReport report = new AnimalHeatReport();
+            report.SetSymBolConfig(1);
+            report.SetTimeSpan(new int[] { 2, 6, 10, 14, 18, 22 });
+            report.SetSignConfig(SignNames);
+            report.SetLeftTitle("出入量", 2, 3);
+            report.SetBaseAnimalHeat(34, 0.2M, HeatScale);
+            report.SetBasePulse(20, 4, PulseScale);
+            report.SetBaseBreath(0, 2, BreathScale);
+            report.SetNrsscoreVisible(true);
+            report.SetOperationDateColor("1");
+
+            string[] temperatures = { "36.5", "37.2", "38.6", "拒测", "38.1", "37.4", "36.8", "36.6", "36.7", "36.5", "34.8", "36.6", "36.9", "36.4" };
+            string[] pulses = { "78", "84", "102", "96", "92", "86", "80", "76", "78", "74", "72", "76", "80", "74" };
+            string[] breaths = { "18", "19", "22", "21", "20", "19", "18", "MR", "18", "17", "18", "18", "19", "18" };
+            for (int day = 1; day <= 7; day++)
+            {
+                report.AddInspectInfo(new DateTime(2026, 11, 27).AddDays(day).ToString("yyyy-MM-dd"), day, day > 3 ? (day - 3).ToString() : "");
+                for (int n = 0; n < 2; n++)
+                {
+                    int i = (day - 1) * 2 + n;
+                    string hour = n == 0 ? "6" : "14";
+                    report.AddAnimalHeatPoint(temperatures[i], day, hour, i == 2 ? -1 : 0, n == 1 && day == 5 ? "口温" : "");
+                    report.AddPlusPoint(pulses[i], day, hour);
+                    report.AddBreathPoint(breaths[i], day, hour, 2);
+                    report.AddNrsscore(n + day % 3, day, hour, Color.Red, 0);
+                }
+                report.AddSignsInfo((day % 3).ToString(), (1200 + day * 50).ToString(), "1500", "1300", "120/80", day == 1 ? "62" : "", day == 1 ? "170" : "", "98", day == 2 ? "青霉素(-)" : "", day == 1 ? "无" : "", "1+2", "", "");
+            }
+            report.AddAnimalHeatPoint("37.6", 2, "18", 1, "");
             report.AddHeartRatePoint("108", 2, "14");
             report.AddInHisTimeInfo("10:30", InHisType.In, 1);
             report.AddInHisTimeInfo("9:00", InHisType.Operation, 3);

@@ -69,8 +69,8 @@ namespace UCAnimalHeat
                                 else
                                 {
                                     // In the middle of a week the label is shortened: full date on
-                                    // a year change, "MM-dd" when the month differs from the
-                                    // previous column, and only "dd" otherwise. For example 31
+                                    // a year change, "MM-dd" in the first column or when the month
+                                    // differs from the previous column, and only "dd" otherwise. For example 31
                                     // March followed by 1 April shows "31" and then "04-01".
                                     if (i > 0 && Convert.ToDateTime(indate).Year != Convert.ToDateTime(InspectInfomations[i - 1].Date).Year)
                                     {
@@ -81,7 +81,7 @@ namespace UCAnimalHeat
                                         //这里增加对跨年的判断(1月1日)
                                         pnInspect.Controls[j].Text = indate;
                                     }
-                                    else if (Convert.ToDateTime(indate).Month != Convert.ToDateTime(InspectInfomations[i - 1].Date).Month)
+                                    else if (i == 0 || Convert.ToDateTime(indate).Month != Convert.ToDateTime(InspectInfomations[i - 1].Date).Month)
                                     {
                                         pnInspect.Controls[j].Text = Convert.ToDateTime(indate).Month.ToString("00") + "-" + Convert.ToDateTime(indate).Day.ToString("00");
                                     }
@@ -625,10 +625,10 @@ namespace UCAnimalHeat
                     switch (index)
                     {
                         case "0":
-                            // A non-null value without "+" goes through SetColor. A null value, or
-                            // one containing "+", is written as plain text after the label's child
-                            // controls are removed.
-                            if (signInfo.SignType1 != null && !signInfo.SignType1.Contains("+"))
+                            // A value containing "+" goes through SetColor, which lays out its parts
+                            // with the "+" in red. A null value, or one without "+", is written as
+                            // plain text after the label's child controls are removed.
+                            if (signInfo.SignType1 != null && signInfo.SignType1.Contains("+"))
                             {
                                 SetColor(signInfo.SignType1, pn.Controls, i);
                             }
@@ -651,7 +651,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case "1":
-                            if (signInfo.SignType2 != null && !signInfo.SignType2.Contains("+"))
+                            if (signInfo.SignType2 != null && signInfo.SignType2.Contains("+"))
                             {
                                 SetColor(signInfo.SignType2, pn.Controls, i);
                             }
@@ -670,7 +670,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case "2":
-                            if (signInfo.SignType3 != null && !signInfo.SignType3.Contains("+"))
+                            if (signInfo.SignType3 != null && signInfo.SignType3.Contains("+"))
                             {
                                 SetColor(signInfo.SignType3, pn.Controls, i);
                             }
@@ -689,7 +689,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case "3":
-                            if (signInfo.SignType4 != null && !signInfo.SignType4.Contains("+"))
+                            if (signInfo.SignType4 != null && signInfo.SignType4.Contains("+"))
                             {
                                 SetColor(signInfo.SignType4, pn.Controls, i);
                             }
@@ -708,7 +708,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case "4":
-                            if (signInfo.SignType5 != null && !signInfo.SignType5.Contains("+"))
+                            if (signInfo.SignType5 != null && signInfo.SignType5.Contains("+"))
                             {
                                 SetColor(signInfo.SignType5, pn.Controls, i);
                             }
@@ -727,7 +727,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case "5":
-                            if (signInfo.SignType6 != null && !signInfo.SignType6.Contains("+"))
+                            if (signInfo.SignType6 != null && signInfo.SignType6.Contains("+"))
                             {
                                 SetColor(signInfo.SignType6, pn.Controls, i);
                             }
@@ -746,7 +746,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case "6":
-                            if (signInfo.SignType7 != null && !signInfo.SignType7.Contains("+"))
+                            if (signInfo.SignType7 != null && signInfo.SignType7.Contains("+"))
                             {
                                 SetColor(signInfo.SignType7, pn.Controls, i);
                             }
@@ -765,7 +765,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case "7":
-                            if (signInfo.SignType8 != null && !signInfo.SignType8.Contains("+"))
+                            if (signInfo.SignType8 != null && signInfo.SignType8.Contains("+"))
                             {
                                 SetColor(signInfo.SignType8, pn.Controls, i);
                             }
@@ -784,7 +784,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case "8":
-                            if (signInfo.SignType9 != null && !signInfo.SignType9.Contains("+"))
+                            if (signInfo.SignType9 != null && signInfo.SignType9.Contains("+"))
                             {
                                 SetColor(signInfo.SignType9, pn.Controls, i);
                             }
@@ -803,7 +803,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case "9":
-                            if (signInfo.SignType10 != null && !signInfo.SignType10.Contains("+"))
+                            if (signInfo.SignType10 != null && signInfo.SignType10.Contains("+"))
                             {
                                 SetColor(signInfo.SignType10, pn.Controls, i);
                             }
@@ -822,7 +822,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case "10":
-                            if (signInfo.SignType11 != null && !signInfo.SignType11.Contains("+"))
+                            if (signInfo.SignType11 != null && signInfo.SignType11.Contains("+"))
                             {
                                 SetColor(signInfo.SignType11, pn.Controls, i);
                             }
@@ -841,7 +841,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case "11":
-                            if (signInfo.SignType12 != null && !signInfo.SignType12.Contains("+"))
+                            if (signInfo.SignType12 != null && signInfo.SignType12.Contains("+"))
                             {
                                 SetColor(signInfo.SignType12, pn.Controls, i);
                             }
@@ -860,7 +860,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case "12":
-                            if (signInfo.SignType13 != null && !signInfo.SignType13.Contains("+"))
+                            if (signInfo.SignType13 != null && signInfo.SignType13.Contains("+"))
                             {
                                 SetColor(signInfo.SignType13, pn.Controls, i);
                             }

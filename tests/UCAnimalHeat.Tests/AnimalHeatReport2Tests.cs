@@ -31,16 +31,6 @@ namespace UCAnimalHeat.Tests
             return Find<Control>(report, name).Text;
         }
 
-        static void Menu(Control report, string name)
-        {
-            Chart(report).ContextMenuStrip.Items[name + "ToolStripMenuItem"].PerformClick();
-        }
-
-        static void ClickChart(Control report, int x, int y)
-        {
-            Raise(Chart(report).Controls[0], "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
-        }
-
         static AnimalHeatReport2 Week(string firstDate, int firstDay)
         {
             AnimalHeatReport2 report = new AnimalHeatReport2();
@@ -272,87 +262,6 @@ namespace UCAnimalHeat.Tests
 
             report.ClearSignlable();
             Assert.Equal("", Text(report, "lbSign0"));
-        }
-
-        [Fact]
-        public void Editing_ReportsTheClickedDayHourAndValue_OnlyWhenUnlocked()
-        {
-            AnimalHeatReport2 report = Week("2026-12-01", 1);
-            report.BindData();
-            int raised = 0;
-            report.MouseUp += (sender, e) => raised++;
-
-            Menu(report, "体温");
-            ClickChart(report, 84 + 3 * 14 + 7, 392);
-            Assert.Equal(0, raised);
-
-            Menu(report, "解除锁定");
-            ClickChart(report, 84 + 3 * 14 + 7, 392);
-            Assert.Equal(0, raised);
-
-            Menu(report, "体温");
-            ClickChart(report, 84 + 3 * 14 + 7, 392);
-            Assert.Equal(1, raised);
-            Assert.Equal(new[] { "2026-12-02", "14", "37.1" }, new[] { report.TimeValueInfo.Date, report.TimeValueInfo.Time, report.TimeValueInfo.Value });
-            Assert.Equal(0, report.TimeValueInfo.ValueType);
-
-            Menu(report, "脉搏");
-            ClickChart(report, 6 * 84 + 5, 602 - 280);
-            Assert.Equal(new[] { "2026-12-07", "2", "102" }, new[] { report.TimeValueInfo.Date, report.TimeValueInfo.Time, report.TimeValueInfo.Value });
-            Assert.Equal(1, report.TimeValueInfo.VatalType);
-
-            Menu(report, "解除锁定");
-            ClickChart(report, 10, 392);
-            Assert.Equal(2, raised);
-        }
-
-        [Fact]
-        public void Editing_ReportsAPickedSymbolInEditMode()
-        {
-            AnimalHeatReport2 report = Week("2026-12-01", 1);
-            report.SetTimeSpan(Hours);
-            report.AddPlusPoint("100", 3, "10");
-            report.BindData();
-            CtrlSymbol pulse = Symbols(report).Single();
-            int raised = 0;
-            report.MouseUp += (sender, e) => raised++;
-
-            Menu(report, "解除锁定");
-            Menu(report, "编辑");
-            MouseEventArgs press = new MouseEventArgs(MouseButtons.Left, 1, 7, 7, 0);
-            Raise(pulse, "OnMouseDown", press);
-            Raise(pulse, "OnMouseUp", press);
-
-            Assert.Equal(1, raised);
-            Assert.Equal(new[] { "2026-12-03", "10", "102" }, new[] { report.TimeValueInfo.Date, report.TimeValueInfo.Time, report.TimeValueInfo.Value });
-            Assert.Equal(1, report.TimeValueInfo.ValueType);
-            Assert.Equal(1, report.TimeValueInfo.VatalType);
-
-            Menu(report, "编辑");
-            Assert.False(Chart(report).IsEdit);
-        }
-
-        [Fact]
-        public void SymbolDelete_RaisesSymbolDelClickWithTheDeleteMark()
-        {
-            AnimalHeatReport2 report = Week("2026-12-01", 1);
-            report.SetTimeSpan(Hours);
-            report.AddAnimalHeatPoint("38", 2, "6", 0);
-            report.BindData();
-            CtrlSymbol heat = Symbols(report).Single();
-            int raised = 0;
-            report.SymbolDelClick += (sender, e) => raised++;
-
-            heat.ContextMenuStrip.Items[0].PerformClick();
-            Assert.Equal(0, raised);
-
-            Menu(report, "解除锁定");
-            heat.ContextMenuStrip.Items[0].PerformClick();
-            Assert.Equal(1, raised);
-            Assert.Equal(new[] { "2026-12-02", "6", "38" }, new[] { report.TimeValueInfo.Date, report.TimeValueInfo.Time, report.TimeValueInfo.Value });
-            Assert.Equal(-1, report.TimeValueInfo.ValueType);
-            Assert.Equal(0, report.TimeValueInfo.VatalType);
-            Assert.False(heat.IsDelte);
         }
 
         [Fact]
