@@ -9,7 +9,7 @@ namespace Example
 {
     /// <summary>
     /// The library's example host: it creates the control named on the command line (Form1,
-    /// CtrlAnimalHeat, CtrlBreathe, AnimalHeatReport2 or AnimalHeatReport), fills it through its public calls with a few days of
+    /// CtrlAnimalHeat, CtrlBreathe, AnimalHeatReport2, AnimalHeatReport or AnimalHeatReport3), fills it through its public calls with a few days of
     /// readings and shows it in a window.
     /// </summary>
     static class Program
@@ -39,7 +39,11 @@ namespace Example
                     break;
                 case "AnimalHeatReport":
                     form.ClientSize = new Size(760, 1040);
-                    form.Controls.Add(CreateAnimalHeatReport());
+                    form.Controls.Add(FillAnimalHeatReport(new AnimalHeatReport()));
+                    break;
+                case "AnimalHeatReport3":
+                    form.ClientSize = new Size(760, 1120);
+                    form.Controls.Add(FillAnimalHeatReport(new AnimalHeatReport3()));
                     break;
                 default:
                     Console.Error.WriteLine("unknown control: " + name);
@@ -153,9 +157,11 @@ namespace Example
             return report;
         }
 
-        static AnimalHeatReport CreateAnimalHeatReport()
+        /// <summary>
+        /// AnimalHeatReport and AnimalHeatReport3 take the same calls.
+        /// </summary>
+        static Control FillAnimalHeatReport(dynamic report)
         {
-            AnimalHeatReport report = new AnimalHeatReport();
             report.SetSymBolConfig(1);
             report.SetTimeSpan(new int[] { 2, 6, 10, 14, 18, 22 });
             report.SetSignConfig(SignNames);

@@ -63,9 +63,9 @@ namespace UCAnimalHeat
                                 else
                                 {
                                     // Days inside a week shorten the date as far as they can: full
-                                    // date on a year change, "MM-dd" on a month change, and only
-                                    // the day, for example "09", when month and year match the
-                                    // previous column.
+                                    // date on a year change, "MM-dd" in the first column or on a
+                                    // month change, and only the day, for example "09", when month
+                                    // and year match the previous column.
                                     if (i > 0 && Convert.ToDateTime(data).Year != Convert.ToDateTime(InspectInfomations[i - 1].Date).Year)
                                     {
                                         pnInspect.Controls[j].Text = data;//只要年份不一样，日期显示为yy-MM-dd
@@ -74,7 +74,7 @@ namespace UCAnimalHeat
                                     {
                                         pnInspect.Controls[j].Text = data;//第一列日期为1月1日，显示yy-MM-dd
                                     }
-                                    else if (Convert.ToDateTime(data).Month != Convert.ToDateTime(InspectInfomations[i - 1].Date).Month)
+                                    else if (i == 0 || Convert.ToDateTime(data).Month != Convert.ToDateTime(InspectInfomations[i - 1].Date).Month)
                                     {
                                         pnInspect.Controls[j].Text = Convert.ToDateTime(data).Month.ToString("00") + "-" + Convert.ToDateTime(data).Day.ToString("00");//日期显示为MM-dd
                                     }

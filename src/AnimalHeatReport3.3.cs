@@ -99,7 +99,7 @@ namespace UCAnimalHeat
                         {
                             this.editType = 1;
                         }
-                        double d_part = ctrlAnimalHeat1.ConvertHeightToValue(this.editType, y);
+                        double d_part = (double)ctrlAnimalHeat1.ConvertHeightToValue(this.editType, y);
                         m_value = d_part.ToString();
                         TimeValueInfo.Date = m_date;
                         TimeValueInfo.Time = m_time;
@@ -167,7 +167,7 @@ namespace UCAnimalHeat
                                 break;
                         }
 
-                        double d_part = ctrlAnimalHeat1.ConvertHeightToValue(this.editType, e.Y);
+                        double d_part = (double)ctrlAnimalHeat1.ConvertHeightToValue(this.editType, e.Y);
                         m_value = d_part.ToString();
                         TimeValueInfo.Date = m_date;
                         TimeValueInfo.Time = m_time;

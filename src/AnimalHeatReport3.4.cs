@@ -3,7 +3,6 @@
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 using UCAnimalHeat.Properties;
 using UserControl = System.Windows.Forms.UserControl;
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
@@ -8,6 +9,265 @@ namespace UCAnimalHeat
 {
     public partial class AnimalHeatReport3 : UserControl
     {
+        #region 字段
+        private System.ComponentModel.IContainer components = null;
+        /// <summary>
+        /// 正常类型-实线
+        /// </summary>
+        private LinkLine linkLine = new LinkLine(LinkType.Solid, Color.Blue);
+        /// <summary>
+        /// 上点箭头-虚线
+        /// </summary>
+        private LinkLine lnUp = new LinkLine(LinkType.Dosh, Color.Blue);
+        /// <summary>
+        /// 下点箭头-虚线
+        /// </summary>
+        private LinkLine lnDown = new LinkLine(LinkType.Dosh, Color.Red);
+        /// <summary>
+        /// 非连线类型
+        /// </summary>
+        private LinkLine lnNone = new LinkLine(LinkType.None, Color.Blue);
+        /// <summary>
+        /// 脉搏正常
+        /// </summary>
+        private LinkLine linePlus = new LinkLine(LinkType.Solid, Color.Red);
+        /// <summary>
+        /// 心率值正常
+        /// </summary>
+        private LinkLine lineHeartRate = new LinkLine(LinkType.Solid, Color.Red);
+        /// <summary>
+        /// 呼吸正常
+        /// </summary>
+        private LinkLine linBreath = new LinkLine(LinkType.Solid, Color.Black);
+        /// <summary>
+        /// 是否锁定（锁定时不能编辑）
+        /// </summary>
+        private bool isLock = true;
+        /// <summary>
+        /// 编辑类型：0 体温，1 脉搏
+        /// </summary>
+        private int editType = -2;
+        /// <summary>
+        /// 时间轴事件编辑时的数据信息
+        /// </summary>
+        public ValueInfo TimeValueInfo = new ValueInfo();
+        /// <summary>
+        /// 符号显示方案
+        /// </summary>
+        private int SymbolScheme = 1;
+        /// <summary>
+        /// 一天的时点
+        /// </summary>
+        private int[] TimeSpan = new int[] { 4, 8, 12, 14, 16, 20, 24 };
+        private List<InspectInfo> InspectInfomations = new List<InspectInfo>();
+        private List<InHisTimeInfo> InHisTimeInfomations = new List<InHisTimeInfo>();
+        private List<VitalSignsInfo> SignsInfomations = new List<VitalSignsInfo>();
+        private List<ListSymbolPoint> ListSymbolSource = new List<ListSymbolPoint>();
+        private ListSymbolPoint AnimalHeatPoints = new ListSymbolPoint(ValueType.AnimalHeat);
+        private ListSymbolPoint PulsePoints = new ListSymbolPoint(ValueType.Pulse);
+        private ListSymbolPoint HeartRatePoints = new ListSymbolPoint(ValueType.HeartRate);
+        private ListSymbolPoint BreathePoints = new ListSymbolPoint(ValueType.Breathe);
+        private ListSymbolPoint BreathePointsNew = new ListSymbolPoint(ValueType.Breathe);
+        private ListSymbolPoint Nrsscore = new ListSymbolPoint(ValueType.Nrsscore);
+        /// <summary>
+        /// ctrlAnimalHeat2 的数据源：TTQDPoints、YYHTTPoints、TTPGPoints
+        /// </summary>
+        private List<ListSymbolPoint> ListTTQDSource = new List<ListSymbolPoint>();
+        private ListSymbolPoint TTQDPoints = new ListSymbolPoint(ValueType.TTQD);
+        private ListSymbolPoint YYHTTPoints = new ListSymbolPoint(ValueType.TTQD);
+        private ListSymbolPoint TTPGPoints = new ListSymbolPoint(ValueType.TTQD);
+        /// <summary>
+        /// 是否有文本重叠情况
+        /// </summary>
+        private bool textOverlapping = false;
+        /// <summary>
+        /// 上点是否需要虚线
+        /// </summary>
+        public bool verticalLine = false;
+        /// <summary>
+        /// 进出[]是否为黑色
+        /// </summary>
+        public bool inOutColorBlack = false;
+        public bool isOntheClockDisplay = true;
+        #endregion
+
+        /// <summary>
+        /// 符号删除事件
+        /// </summary>
+        public event DelEventHandler SymbolDelClick;
+
+        public AnimalHeatReport3()
+        {
+            InitializeComponent();
+            this.ctrlAnimalHeat1.SymbolDelClick += new CtrlAnimalHeat.DelEventHandler(ctrlAnimalHeat1_SymbolDelClick);
+        }
+
+        /// <summary>
+        /// 解锁后点了符号的"删除"：把符号的日期、时点和值写入 TimeValueInfo（ValueType 为 -1），再抛出 SymbolDelClick
+        /// </summary>
+        private void ctrlAnimalHeat1_SymbolDelClick(object sender, EventArgs e)
+        {
+            CtrlSymbol symbol = ctrlAnimalHeat1.SelectSymbol;
+            if (isLock || symbol == null || !symbol.IsDelte)
+            {
+                return;
+            }
+            // The symbol's centre picks its 84 px day column.
+            int day = (int)Math.Ceiling((symbol.Location.X + symbol.Width / 2) / 84d);
+            Control date = pnInspect.Controls["lbRQ" + day];
+            TimeValueInfo.Date = date == null ? "" : Convert.ToString(date.Tag);
+            TimeValueInfo.Time = symbol.Hour.ToString();
+            TimeValueInfo.Value = symbol.SymbolValue.ToString();
+            TimeValueInfo.ValueType = -1;
+            symbol.IsDelte = false;
+            if (symbol.SymbolValueType == ValueType.AnimalHeat)
+            {
+                TimeValueInfo.VatalType = 0;
+            }
+            else if (symbol.SymbolValueType == ValueType.Pulse)
+            {
+                TimeValueInfo.VatalType = 1;
+            }
+            if (SymbolDelClick != null)
+            {
+                SymbolDelClick(this, e);
+            }
+        }
+
+        #region 设置
+        /// <summary>
+        /// 病人检测信息
+        /// </summary>
+        /// <param name="date">日期</param>
+        /// <param name="inHisDays">入院天数</param>
+        /// <param name="operationDays">术后天数</param>
+        public void AddInspectInfo(string date, int inHisDays, string operationDays)
+        {
+            InspectInfo inpsectInfo = new InspectInfo();
+            inpsectInfo.Date = date;
+            inpsectInfo.InHospitalDays = inHisDays;
+            inpsectInfo.OperationDays = operationDays;
+            this.InspectInfomations.Add(inpsectInfo);
+        }
+
+        /// <summary>
+        /// 病人入院
+        /// </summary>
+        /// <param name="time">发生时间</param>
+        /// <param name="inHisType">进出类型(入院、转科、出院...)</param>
+        /// <param name="inHisDays">入院天数</param>
+        public void AddInHisTimeInfo(string time, InHisType inHisType, int inHisDays)
+        {
+            AddInHisTimeInfo(time, inHisType, inHisDays, SymbolScheme == 4 || !isOntheClockDisplay, false);
+        }
+
+        /// <summary>
+        /// 病人入院(不考虑时间，只是单纯的纵线)
+        /// </summary>
+        /// <param name="time">发生时间</param>
+        /// <param name="inHisType">进出类型(入院、转科、出院...)</param>
+        /// <param name="inHisDays">入院天数</param>
+        public void AddInHisTimeInfoWithNoTime(string time, InHisType inHisType, int inHisDays)
+        {
+            AddInHisTimeInfo(time, inHisType, inHisDays, SymbolScheme == 4, true);
+        }
+
+        private void AddInHisTimeInfo(string time, InHisType inHisType, int inHisDays, bool display, bool noTime)
+        {
+            try
+            {
+                this.InHisTimeInfomations.Add(new InHisTimeInfo(inHisType, time, inHisDays, this.SymbolScheme, verticalLine, display, noTime));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString(), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// 设置单元格时间段写法
+        /// </summary>
+        /// <param name="timeSapn">td时间段</param>
+        public void SetTimeSpan(int[] timeSapn)
+        {
+            this.TimeSpan = timeSapn;
+            this.ctrlAnimalHeat1.Times = timeSapn;
+            this.ctrlAnimalHeat2.Times = timeSapn;
+            // The breathing and pain-score rows place their values by the same hours.
+            foreach (CtrlBreathe day in new CtrlBreathe[] { ctrlBreathe1, ctrlBreathe2, ctrlBreathe3, ctrlBreathe4, ctrlBreathe5, ctrlBreathe6, ctrlBreathe7,
+                ctrlNrsscore1, ctrlNrsscore2, ctrlNrsscore3, ctrlNrsscore4, ctrlNrsscore5, ctrlNrsscore6, ctrlNrsscore7 })
+            {
+                day.times = timeSapn;
+            }
+        }
+
+        /// <summary>
+        /// 设置符号显示方案
+        /// </summary>
+        /// <param name="param">方案</param>
+        public void SetSymBolConfig(int param)
+        {
+            this.SymbolScheme = param;
+        }
+
+        /// <summary>
+        /// 设置生命体征标题
+        /// </summary>
+        /// <param name="signLableNames">生命体征标题，依次写入 lbSign0、lbSign1……</param>
+        public void SetSignConfig(string[] signLableNames)
+        {
+            if (signLableNames != null)
+            {
+                for (int i = 0; i < signLableNames.Length; i++)
+                {
+                    Control label = pnSignsLable.Controls["lbSign" + i];
+                    if (label != null)
+                    {
+                        label.Text = signLableNames[i];
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// 体温单体征值域
+        /// </summary>
+        /// <param name="baseValue">12小时格子度数</param>
+        /// <param name="detaValue">半个格子度数</param>
+        /// <param name="scaleValues">刻度值</param>
+        public void SetBaseAnimalHeat(int baseValue, decimal detaValue, string[] scaleValues)
+        {
+            this.ctrlAnimalHeat1.BaseAnimalHeat = baseValue;
+            this.ctrlAnimalHeat1.DetaAnimalHeat = detaValue;
+            InitSacleValues(ValueType.AnimalHeat, scaleValues, pnAnimal);
+        }
+
+        /// <summary>
+        /// 设置脉搏值域
+        /// </summary>
+        /// <param name="baseValue">12小时格子度数</param>
+        /// <param name="detaValue">半个格子度数</param>
+        /// <param name="scaleValues">刻度值</param>
+        public void SetBasePulse(int baseValue, decimal detaValue, string[] scaleValues)
+        {
+            this.ctrlAnimalHeat1.BasePulse = baseValue;
+            this.ctrlAnimalHeat1.DetaPulse = detaValue;
+            InitSacleValues(ValueType.Pulse, scaleValues, pnPulse);
+        }
+
+        /// <summary>
+        /// 设置呼吸值域（没有呼吸的刻度栏，scaleValues 不用）
+        /// </summary>
+        /// <param name="baseValue">12小时格子度数</param>
+        /// <param name="detaValue">半个格子度数</param>
+        /// <param name="scaleValues">刻度值</param>
+        public void SetBaseBreath(int baseValue, decimal detaValue, string[] scaleValues)
+        {
+            this.ctrlAnimalHeat1.BaseBreathe = baseValue;
+            this.ctrlAnimalHeat1.DetaBreathe = detaValue;
+        }
+        #endregion
+
         /********************************画点功能函数**************************/
 
         #region 画点功能函数

@@ -13,8 +13,8 @@ namespace UCAnimalHeat.Tests
     /// </summary>
     public class AnimalHeatReportTests
     {
-        public static readonly TheoryData<Type> Reports = new TheoryData<Type> { typeof(AnimalHeatReport) };
-        public static readonly TheoryData<Type> AllReports = new TheoryData<Type> { typeof(AnimalHeatReport), typeof(AnimalHeatReport2) };
+        public static readonly TheoryData<Type> Reports = new TheoryData<Type> { typeof(AnimalHeatReport), typeof(AnimalHeatReport3) };
+        public static readonly TheoryData<Type> AllReports = new TheoryData<Type> { typeof(AnimalHeatReport), typeof(AnimalHeatReport2), typeof(AnimalHeatReport3) };
 
         static readonly int[] Hours = { 2, 6, 10, 14, 18, 22 };
 
@@ -249,8 +249,10 @@ namespace UCAnimalHeat.Tests
             int signsTop = signs.Top, valuesTop = values.Top;
             report.SetNrsscoreVisible(true);
             Control pain = Find<Control>(view, "panel6");
-            Assert.True(pain.Visible);
-            Assert.Equal(new[] { signsTop + pain.Height, valuesTop + pain.Height }, new[] { signs.Top, values.Top });
+            // AnimalHeatReport3 keeps its pain-score row hidden whatever it is given.
+            int shift = type == typeof(AnimalHeatReport3) ? 0 : pain.Height;
+            Assert.Equal(shift > 0, pain.Visible);
+            Assert.Equal(new[] { signsTop + shift, valuesTop + shift }, new[] { signs.Top, values.Top });
         }
 
         [Theory, MemberData(nameof(Reports))]
@@ -378,6 +380,18 @@ namespace UCAnimalHeat.Tests
             Assert.Equal(-1, info.ValueType);
             Assert.Equal(1, info.VatalType);
             Assert.False(pulse.IsDelte);
+        }
+
+        [Fact]
+        public void Report3_BindsAndClearsItsSecondChart()
+        {
+            AnimalHeatReport3 report = new AnimalHeatReport3();
+            report.BindData();
+            CtrlAnimalHeat second = Find<CtrlAnimalHeat>(report, "ctrlAnimalHeat2");
+            Assert.Equal("TTQD TTQD TTQD", string.Join(" ", second.DataSource.Select(s => s.ValueType)));
+
+            report.ClearChartData();
+            Assert.Empty(second.DataSource);
         }
     }
 }
