@@ -54,6 +54,8 @@ namespace UCAnimalHeat.Tests
             Assert.Equal("3", Text(report, "lbPage"));
             Assert.Equal(new[] { "张三", "内科", "2026.12.01", "12", "20261201" }, new[] { "lbXM", "lbKB", "lbRYRQ", "lbBC", "lbZYH" }.Select(n => Text(report, n)));
             Assert.Equal("2026-12-01", report.PatientInfomation.AdmissionDate);
+            // colorFlag 0 writes the page in black, 1 in DodgerBlue.
+            Assert.Equal(new[] { Color.Black, Color.DodgerBlue }, new[] { Find<Control>(report, "lbTitle").ForeColor, Find<Control>(new AnimalHeatReport2(1), "lbTitle").ForeColor });
         }
 
         [Fact]
