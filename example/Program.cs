@@ -9,8 +9,8 @@ namespace Example
 {
     /// <summary>
     /// The library's example host: it creates the control named on the command line (Form1,
-    /// CtrlAnimalHeat, CtrlBreathe, AnimalHeatReport2, AnimalHeatReport or AnimalHeatReport3), fills it through its public calls with a few days of
-    /// readings and shows it in a window.
+    /// CtrlAnimalHeat, CtrlBreathe, AnimalHeatReport2, AnimalHeatReport or AnimalHeatReport3),
+    /// fills it through its public calls with a few days of readings and shows it in a window.
     /// </summary>
     static class Program
     {
@@ -52,7 +52,7 @@ namespace Example
             Application.Run(form);
         }
 
-        static CtrlSymbol Point(ValueType valueType, SymbolType symbolType, decimal value, int day, int hour, Color color, LinkLine line)
+        static CtrlSymbol Reading(ValueType valueType, SymbolType symbolType, decimal value, int day, int hour, Color color, LinkLine line)
         {
             CtrlSymbol symbol = new CtrlSymbol();
             symbol.SymbolValueType = valueType;
@@ -88,9 +88,9 @@ namespace Example
             for (int i = 0; i < temperatures.Length; i++)
             {
                 int day = i / 2 + 1;
-                heat.Add(Point(ValueType.AnimalHeat, SymbolType.Fork, temperatures[i], day, hours[i], Color.Blue, blue));
-                pulse.Add(Point(ValueType.Pulse, SymbolType.CircleSolid, pulses[i], day, hours[i], Color.Red, red));
-                breath.Add(Point(ValueType.Breathe, SymbolType.CircleEmpty, breaths[i], day, hours[i], Color.Black, black));
+                heat.Add(Reading(ValueType.AnimalHeat, SymbolType.Fork, temperatures[i], day, hours[i], Color.Blue, blue));
+                pulse.Add(Reading(ValueType.Pulse, SymbolType.CircleSolid, pulses[i], day, hours[i], Color.Red, red));
+                breath.Add(Reading(ValueType.Breathe, SymbolType.CircleEmpty, breaths[i], day, hours[i], Color.Black, black));
             }
             chart.DataSource = new List<ListSymbolPoint> { heat, pulse, breath };
             chart.AddListPoint();

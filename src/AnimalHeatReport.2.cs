@@ -70,8 +70,9 @@ namespace UCAnimalHeat
                                 {
                                     // In the middle of a week the label is shortened: full date on
                                     // a year change, "MM-dd" in the first column or when the month
-                                    // differs from the previous column, and only "dd" otherwise. For example 31
-                                    // March followed by 1 April shows "31" and then "04-01".
+                                    // differs from the previous column, and only "dd" otherwise.
+                                    // For example 31 March followed by 1 April shows "31" and then
+                                    // "04-01".
                                     if (i > 0 && Convert.ToDateTime(indate).Year != Convert.ToDateTime(InspectInfomations[i - 1].Date).Year)
                                     {
                                         pnInspect.Controls[j].Text = indate;
