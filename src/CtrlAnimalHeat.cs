@@ -164,9 +164,10 @@ namespace UCAnimalHeat
 
         #region 方法
         /// <summary>
-        /// Empties the line and drawn-symbol lists and removes every child control of the panel
-        /// (symbols and admission labels). DataSource and listNullSymbol are left untouched, so
-        /// AddListPoint must be called again to rebuild the chart.
+        /// Empties the line and drawn-symbol lists and removes every child control of the panel:
+        /// the symbols lose the handlers AddListPoint attached, and the admission labels are
+        /// disposed. DataSource and listNullSymbol are left untouched, so AddListPoint must be
+        /// called again to rebuild the chart.
         /// </summary>
         public void Clear()
         {
@@ -179,6 +180,18 @@ namespace UCAnimalHeat
                 listGraphicsymbol.Clear();
             }
 
+            for (int i = panel1.Controls.Count - 1; i >= 0; i--)
+            {
+                CtrlSymbol symbol = panel1.Controls[i] as CtrlSymbol;
+                if (symbol == null)
+                {
+                    panel1.Controls[i].Dispose();
+                    continue;
+                }
+                symbol.SymbolDelClick -= symbol_SymbolDelClick;
+                symbol.MouseDown -= symbol_MouseDown;
+                symbol.MouseUp -= symbol_MouseUp;
+            }
             panel1.Controls.Clear();
         }
         /// <summary>
@@ -256,6 +269,9 @@ namespace UCAnimalHeat
                     x += GridWidthHeight;
                 }
             }
+            graphics.Dispose();
+            pen.Dispose();
+            bigRulePen.Dispose();
             this.BackgroundImage = map;
         }
 
@@ -552,10 +568,7 @@ namespace UCAnimalHeat
                                     startX = preSymbol.Location.X + preSymbol.SymbolWidth / 2;
                                     startY = preSymbol.Location.Y + preSymbol.SymbolHeight / 2;
                                     endX = currSymbol.Location.X + currSymbol.SymbolWidth / 2;
-                                    // endY uses the control Height while the other three
-                                    // coordinates use SymbolHeight, so the end point depends on
-                                    // the control's actual size.
-                                    endY = currSymbol.Location.Y + currSymbol.Height / 2;
+                                    endY = currSymbol.Location.Y + currSymbol.SymbolHeight / 2;
 
                                     // A coordinate of exactly 0 suppresses the segment, which also
                                     // drops any point placed at the very left edge or top of the
@@ -728,9 +741,10 @@ namespace UCAnimalHeat
                     graphics.DrawString("=", font2, brush5, 3, 5);
                     break;
                 case SymbolType.None:
+                    // The first drawing adds the symbol's Label; later drawings keep that one.
+                    if (ctrlsymbol.Controls.Count > 0)
+                        break;
                     Font font3 = new Font("宋体", 8);
-                    // Each call adds a new Label to the symbol. If the symbol is drawn again, it
-                    // gets another Label on top of the existing ones.
                     Label label = new Label();
                     label.ForeColor = ctrlsymbol.SymbolColor;
                     label.Font = font3;
@@ -746,6 +760,8 @@ namespace UCAnimalHeat
                     graphics.DrawLine(bigRulePen, ((int)ctrlsymbol.SymbolWidth / 2 / 3) + 1, ctrlsymbol.SymbolHeight - ((int)ctrlsymbol.SymbolHeight / 2 / 3) - 1, ctrlsymbol.SymbolWidth - ((int)ctrlsymbol.SymbolWidth / 2 / 3) - 1, ((int)ctrlsymbol.SymbolHeight / 2 / 3) + 1);
                     break;
                 case SymbolType.Low:
+                    if (ctrlsymbol.Controls.Count > 0)
+                        break;
                     Font font4 = new Font("宋体", 8);
                     Label lowLabel = new Label();
                     lowLabel.ForeColor = ctrlsymbol.SymbolColor;
@@ -758,6 +774,8 @@ namespace UCAnimalHeat
                     ctrlsymbol.Controls.Add(lowLabel);
                     break;
                 case SymbolType.Reject:
+                    if (ctrlsymbol.Controls.Count > 0)
+                        break;
                     Font rejectFont = new Font("宋体", 8);
                     Label rejectLabel = new Label();
                     rejectLabel.ForeColor = ctrlsymbol.SymbolColor;
@@ -770,6 +788,8 @@ namespace UCAnimalHeat
                     ctrlsymbol.Controls.Add(rejectLabel);
                     break;
                 case SymbolType.AskForLeave:
+                    if (ctrlsymbol.Controls.Count > 0)
+                        break;
                     Font askfont = new Font("宋体", 8);
                     Label askfontLabel = new Label();
                     askfontLabel.ForeColor = ctrlsymbol.SymbolColor;
@@ -783,6 +803,8 @@ namespace UCAnimalHeat
                     break;
                 case SymbolType.Other:
                     
+                    if (ctrlsymbol.Controls.Count > 0)
+                        break;
                     Font otherfont = new Font("宋体", 8);
                     Label otherLabel = new Label();
                     otherLabel.ForeColor = ctrlsymbol.SymbolColor;
@@ -800,6 +822,8 @@ namespace UCAnimalHeat
                     graphics.Clear(Color.Transparent);
                     break;
             }
+                pen.Dispose();
+                bigRulePen.Dispose();
                 // X2 and Y2 give the lower-right corner of the hit area that panel1_MouseMove
                 // tests against; they are updated every time the symbol is drawn.
                 ctrlsymbol.X2 = ctrlsymbol.Location.X + ctrlsymbol.SymbolWidth - 4;
@@ -817,7 +841,7 @@ namespace UCAnimalHeat
             bool flag = false;
             foreach (ListSymbolPoint listSymbolPoint in dataSource)
             {
-                    if (listSymbolPoint.ValueType == ValueType.AnimalHeat)
+                    if (listSymbolPoint.ValueType == ValueType.AnimalHeat && listSymbolPoint.ListSymbol != null)
                     {
                         foreach (CtrlSymbol symbol in listSymbolPoint.ListSymbol)
                         {
@@ -1025,7 +1049,7 @@ namespace UCAnimalHeat
             for (int i = 0; i < listDataSource.Count; i++)
             {
                 bool flag = false;
-                if (listDataSource[i].ValueType == ValueType.Pulse)
+                if (listDataSource[i].ValueType == ValueType.Pulse && listDataSource[i].ListSymbol != null)
                 {
                     foreach (CtrlSymbol listSymbol in listDataSource[i].ListSymbol)
                     {
@@ -1546,6 +1570,9 @@ namespace UCAnimalHeat
                     x += GridWidthHeight;
                 }
             }
+            pen.Dispose();
+            bigRulePen.Dispose();
+            bigRulePen1.Dispose();
 
             if (listGraphicsymbol != null && listGraphicsymbol.Count > 0)
             {

@@ -54,6 +54,8 @@ namespace UCAnimalHeat
                 int y2 = this.Height;
                 g1.DrawLine(p, x1, y1, x2, y2);
             }
+            p.Dispose();
+            g1.Dispose();
             pictureBox1.Image = bitmap1;
         }
         //按照新的布局1.20 1.21 08.44 12.16 等
@@ -187,8 +189,15 @@ namespace UCAnimalHeat
         /// </summary>
         public void Clear()
         {
-            // This removes the value labels and the MR symbols but keeps the divider bitmap, which
-            // is the PictureBox image.
+            // This removes and disposes the value labels, their fonts and the MR symbols but keeps
+            // the divider bitmap, which is the PictureBox image.
+            for (int i = pictureBox1.Controls.Count - 1; i >= 0; i--)
+            {
+                Control control = pictureBox1.Controls[i];
+                if (control is Label)
+                    control.Font.Dispose();
+                control.Dispose();
+            }
             pictureBox1.Controls.Clear();
         }
     }

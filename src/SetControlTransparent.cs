@@ -13,6 +13,7 @@ namespace UCAnimalHeat
             GraphicsPath graphicsPath = new GraphicsPath(FillMode.Alternate);
             Graphics g = control.CreateGraphics();
             Bitmap bitmap = new Bitmap(control.Width, control.Height, g);
+            g.Dispose();
             int w = control.Width;
             int h = control.Height;
             control.DrawToBitmap(bitmap, new Rectangle(0, 0, w, h));

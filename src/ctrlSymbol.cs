@@ -225,7 +225,7 @@ namespace UCAnimalHeat
         private void CtrlSymbol_Load(object sender, EventArgs e)
         {
              
-           ToolTip tooltip1= new ToolTip();   
+           ToolTip tooltip1= new ToolTip(this.components);   
             tooltip1.AutoPopDelay=5000;    //提示信息的可见时间  
             tooltip1.InitialDelay=1000;    //事件触发多久后出现提示  
             tooltip1.ReshowDelay=500;    //指针从一个控件移向另一个控件时，経过多久才会显示下一个提示框   
@@ -390,8 +390,11 @@ namespace UCAnimalHeat
                     break;
 
                 // Text cases add a child Label at (0,4), sized to the symbol, instead of drawing
-                // the text themselves. The label's colour comes from SymbolColor.
+                // the text themselves; the first paint adds it and later paints keep it. The
+                // label's colour comes from SymbolColor.
                 case SymbolType.None:
+                    if (this.Controls.Count > 0)
+                        break;
                     System.Drawing.Font objFont2 = new System.Drawing.Font("宋体", 8);
 
                     System.Windows.Forms.Label lblNone = new System.Windows.Forms.Label();
@@ -415,6 +418,8 @@ namespace UCAnimalHeat
                     break;
 
                 case SymbolType.Low:
+                    if (this.Controls.Count > 0)
+                        break;
                     System.Drawing.Font objFont88 = new System.Drawing.Font("宋体", 8);
                     System.Windows.Forms.Label lbl = new System.Windows.Forms.Label();
                     lbl.ForeColor = SymbolColor;
@@ -429,6 +434,8 @@ namespace UCAnimalHeat
 
 
                 case SymbolType.Reject:  //拒测
+                    if (this.Controls.Count > 0)
+                        break;
                     System.Drawing.Font objFont3 = new System.Drawing.Font("宋体", 8);
 
                     System.Windows.Forms.Label lblReject = new System.Windows.Forms.Label();
@@ -446,6 +453,8 @@ namespace UCAnimalHeat
 
 
                 case SymbolType.AskForLeave:  //请假
+                    if (this.Controls.Count > 0)
+                        break;
                     System.Drawing.Font objFont4 = new System.Drawing.Font("宋体", 8);
 
                     System.Windows.Forms.Label ask = new System.Windows.Forms.Label();
@@ -462,6 +471,8 @@ namespace UCAnimalHeat
 
 
                 case SymbolType.Other:
+                    if (this.Controls.Count > 0)
+                        break;
                     System.Drawing.Font objFont5 = new System.Drawing.Font("宋体", 8);
 
                     System.Windows.Forms.Label lblText = new System.Windows.Forms.Label();
@@ -487,6 +498,8 @@ namespace UCAnimalHeat
                    
                     break;
             }
+            aPen.Dispose();
+            aPen2.Dispose();
         }
         //鼠标右键点击删除呼吸机符号
         private void 删除ToolStripMenuItem_Click(object sender, EventArgs e)

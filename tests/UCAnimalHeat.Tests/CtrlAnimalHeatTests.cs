@@ -63,6 +63,14 @@ namespace UCAnimalHeat.Tests
             Assert.Equal(new Point(84 + 14, 602 - 280 - 7), pulse.Location);
             Assert.Equal(new Point(6 * 84 + 5 * 14, 602 - 140 - 7), breath.Location);
             Assert.All(new[] { heat, low, reject, pulse, breath }, s => Assert.Same(Panel(chart), s.Parent));
+
+            // A TTQD series is drawn on the panel, and a text mark keeps one label however often.
+            CtrlSymbol absent = Symbol(ValueType.TTQD, SymbolType.None, 0, 1, 4, Color.Black);
+            CtrlAnimalHeat second = Chart(Series(ValueType.TTQD, absent));
+            Render(Panel(second));
+            Render(Panel(second));
+            Assert.Null(absent.Parent);
+            Assert.Single(absent.Controls);
         }
 
         [Fact]
@@ -105,6 +113,15 @@ namespace UCAnimalHeat.Tests
 
             Assert.Equal(SymbolType.CircleFork1, heat.SymbolType);
             Assert.Null(pulse.Parent);
+
+            // A series without a list is passed over, also where the others look for a partner.
+            CtrlSymbol lone = Symbol(ValueType.Pulse, SymbolType.CircleSolid, 80, 2, 8, Color.Red);
+            CtrlAnimalHeat chart = Chart(new ListSymbolPoint(ValueType.AnimalHeat) { ListSymbol = null }, Series(ValueType.Pulse, lone));
+            Assert.Same(Panel(chart), lone.Parent);
+            CtrlSymbol rate1 = Symbol(ValueType.HeartRate, SymbolType.CircleEmpty, 90, 1, 4, Color.Red);
+            CtrlSymbol rate2 = Symbol(ValueType.HeartRate, SymbolType.CircleEmpty, 96, 1, 8, Color.Red);
+            chart = Chart(new ListSymbolPoint(ValueType.Pulse) { ListSymbol = null }, Series(ValueType.HeartRate, rate1, rate2));
+            Assert.Same(Panel(chart), rate2.Parent);
         }
 
         [Fact]
@@ -166,6 +183,13 @@ namespace UCAnimalHeat.Tests
 
             Assert.Empty(Panel(chart).Controls);
             Assert.False(Tinted(Render(Panel(chart)), 21, 357, Color.Blue));
+
+            // Rebuilding from the same DataSource reports a delete once.
+            int deletes = 0;
+            chart.SymbolDelClick += (sender, e) => deletes++;
+            chart.AddListPoint();
+            first.ContextMenuStrip.Items[0].PerformClick();
+            Assert.Equal(1, deletes);
         }
     }
 }

@@ -65,10 +65,12 @@ namespace UCAnimalHeat.Tests
             CtrlBreathe breathe = new CtrlBreathe();
             breathe.FillContent(new Dictionary<string, string> { { "4", "16" } }, Color.Black);
             breathe.FillContentWithMR("MR", 1, 1, 12);
+            Control[] shown = Shown(breathe);
 
             breathe.Clear();
 
             Assert.Empty(Shown(breathe));
+            Assert.All(shown, c => Assert.True(c.IsDisposed));
         }
     }
 }

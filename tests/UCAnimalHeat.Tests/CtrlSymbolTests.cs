@@ -22,6 +22,7 @@ namespace UCAnimalHeat.Tests
                     symbol.SetCtrlWidthHeight(29, 14);
                     symbol.SymbolWidth = 28;
                 }
+                Render(symbol);
                 Bitmap drawn = Render(symbol);
                 bool marked = Enumerable.Range(0, drawn.Width).Any(x => Enumerable.Range(1, drawn.Height - 2).Any(y => Tinted(drawn, x, y, Color.Blue) || Tinted(drawn, x, y, Color.Red)));
                 string text = string.Join("", symbol.Controls.OfType<Label>().Select(l => l.Text));
