@@ -186,9 +186,9 @@ namespace UCAnimalHeat
                     switch (symbol.InHospatalDays % 7)
                     {
                         case 1:
-                            // Each column's dictionary is keyed by the hour as text. Two symbols
-                            // with the same hour on the same column make Add throw.
-                            dic1.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());
+                            // Each column's dictionary is keyed by the hour as text. A later
+                            // symbol with the same hour on the same column replaces the value.
+                            dic1[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();
                             if (symbol.Tag != null)
                             {
                                 if (symbol.Tag.ToString().Contains("®"))
@@ -216,7 +216,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case 2:
-                            dic2.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());
+                            dic2[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();
                             if (symbol.Tag != null)
                             {
                                 if (symbol.Tag.ToString().Contains("®"))
@@ -234,7 +234,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case 3:
-                            dic3.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());
+                            dic3[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();
                             if (symbol.Tag != null)
                             {
                                 if (symbol.Tag.ToString().Contains("®"))
@@ -252,7 +252,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case 4:
-                            dic4.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());
+                            dic4[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();
                             if (symbol.Tag != null)
                             {
                                 if (symbol.Tag.ToString().Contains("®"))
@@ -270,7 +270,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case 5:
-                            dic5.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());
+                            dic5[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();
                             if (symbol.Tag != null)
                             {
                                 if (symbol.Tag.ToString().Contains("®"))
@@ -288,7 +288,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case 6:
-                            dic6.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());
+                            dic6[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();
                             if (symbol.Tag != null)
                             {
                                 if (symbol.Tag.ToString().Contains("®"))
@@ -306,7 +306,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case 0:
-                            dic7.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());
+                            dic7[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();
                             if (symbol.Tag != null)
                             {
                                 if (symbol.Tag.ToString().Contains("®"))
@@ -346,33 +346,33 @@ namespace UCAnimalHeat
                     switch (symbol.InHospatalDays % 7)
                     {
                         case 1:
-                            // Duplicate hours on the same day column make Add throw, as with the
-                            // breathing values.
-                            dic1.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());
+                            // A duplicate hour on the same day column replaces the value, as with
+                            // the breathing values.
+                            dic1[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();
                             ctrlNrsscore1.FillContent(dic1, color);
                             break;
                         case 2:
-                            dic2.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());
+                            dic2[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();
                             ctrlNrsscore2.FillContent(dic2, color);
                             break;
                         case 3:
-                            dic3.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());
+                            dic3[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();
                             ctrlNrsscore3.FillContent(dic3, color);
                             break;
                         case 4:
-                            dic4.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());
+                            dic4[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();
                             ctrlNrsscore4.FillContent(dic4, color);
                             break;
                         case 5:
-                            dic5.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());
+                            dic5[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();
                             ctrlNrsscore5.FillContent(dic5, color);
                             break;
                         case 6:
-                            dic6.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());
+                            dic6[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();
                             ctrlNrsscore6.FillContent(dic6, color);
                             break;
                         case 0:
-                            dic7.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());
+                            dic7[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();
                             ctrlNrsscore7.FillContent(dic7, color);
                             break;
                         default:
@@ -571,11 +571,13 @@ namespace UCAnimalHeat
                 {
                     sb = new SolidBrush(Color.Red);
                     g.DrawString(value, ft, sb, new PointF(40, 5));
+                    sb.Dispose();
                 }
                 else if (value == "-")
                 {
                     sb = new SolidBrush(Color.Black);
                     g.DrawString(value, ft, sb, new PointF(40, 5));
+                    sb.Dispose();
                 }
                 else
                 {
@@ -586,16 +588,19 @@ namespace UCAnimalHeat
                         {
                             sb = new SolidBrush(Color.Red);
                             g.DrawString(_value, ft, sb, new PointF(10 * i, 5));
+                            sb.Dispose();
                         }
                         else
                         {
                             sb = new SolidBrush(Color.Black);
                             g.DrawString(_value, ft, sb, new PointF(10 * i, 5));
+                            sb.Dispose();
                         }
                     }
                 }
                 g.Dispose();
             }
+            ft.Dispose();
             // The caller owns the returned bitmap.
             return bm;
 
@@ -931,8 +936,8 @@ namespace UCAnimalHeat
         private void 解除锁定ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Unlocking re-enables editing and the temperature and pulse choices but leaves the
-            // chart's edit mode unchanged. Locking also turns chart editing off, so a lock always
-            // ends an edit in progress.
+            // chart's edit mode unchanged. Locking also turns chart editing off and sets the edit
+            // caption back to "编辑", so a lock always ends an edit in progress.
             if (isLock)
             {
                 isLock = false;
@@ -945,6 +950,7 @@ namespace UCAnimalHeat
             {
                 isLock = true;
                 ctrlAnimalHeat1.IsEdit = false;
+                编辑ToolStripMenuItem.Text = "编辑";
                 解除锁定ToolStripMenuItem.Text = "解除锁定";
                 编辑ToolStripMenuItem.Enabled = false;
                 体温ToolStripMenuItem.Enabled = false;

@@ -213,7 +213,10 @@ namespace UCAnimalHeat
             // Longer texts switch to a smaller font so they fit the cell. Beyond 8 characters the
             // start row moves up to y = 0, leaving room for a second row at y = 11.
             if (text.Length > 6)
+            {
+                font.Dispose();
                 font = new Font("黑体", 7.5f);
+            }
             // Parts joined by '+' are laid out as separate labels with a red '+' label between
             // them.
             string[] temp = text.Split('+');
@@ -398,6 +401,7 @@ namespace UCAnimalHeat
                 e.Graphics.DrawLine(p, w, 0, w, h);
                 w += width;
             }
+            p.Dispose();
         }
 
         public void panel4_Paint(object sender, PaintEventArgs e)
@@ -451,6 +455,7 @@ namespace UCAnimalHeat
                     e.Graphics.DrawLine(p, w, 0, w, h);
                 }
             }
+            p.Dispose();
         }
         private void panel6_Paint(object sender, PaintEventArgs e)
         {
@@ -486,6 +491,7 @@ namespace UCAnimalHeat
                     e.Graphics.DrawLine(p, w, 0, w, h);
                 }
             }
+            p.Dispose();
         }
 
         private void pnSignsLable_Paint(object sender, PaintEventArgs e)

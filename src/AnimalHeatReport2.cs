@@ -1491,6 +1491,7 @@ namespace UCAnimalHeat
             if (isLock)
             {
                 ctrlAnimalHeat1.IsEdit = false;
+                编辑ToolStripMenuItem.Text = "编辑";
             }
             解除锁定ToolStripMenuItem.Text = isLock ? "解除锁定" : "锁定";
             编辑ToolStripMenuItem.Enabled = !isLock;

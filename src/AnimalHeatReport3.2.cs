@@ -166,10 +166,9 @@ namespace UCAnimalHeat
                     switch (symbol.InHospatalDays % 7)
                     {
                         case 1:
-                            // Hours are dictionary keys, so two symbols for the same hour on the
-                            // same weekday make Add throw ArgumentException and stop the rest of
-                            // the binding.
-                            dics1.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());//日期对用的异常体征值
+                            // Hours are dictionary keys, so a later symbol for the same hour on
+                            // the same weekday replaces the earlier value.
+                            dics1[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();//日期对用的异常体征值
                             if (symbol.Tag != null)
                             {
                                 // With the marker present, the first character of the Tag is
@@ -194,7 +193,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case 2:
-                            dics2.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());//日期对用的异常体征值
+                            dics2[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();//日期对用的异常体征值
                             if (symbol.Tag != null)
                             {
                                 if (symbol.Tag.ToString().Contains("®"))
@@ -212,7 +211,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case 3:
-                            dics3.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());//日期对用的异常体征值
+                            dics3[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();//日期对用的异常体征值
                             if (symbol.Tag != null)
                             {
                                 if (symbol.Tag.ToString().Contains("®"))
@@ -230,7 +229,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case 4:
-                            dics4.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());//日期对用的异常体征值
+                            dics4[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();//日期对用的异常体征值
                             if (symbol.Tag != null)
                             {
                                 if (symbol.Tag.ToString().Contains("®"))
@@ -248,7 +247,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case 5:
-                            dics5.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());//日期对用的异常体征值
+                            dics5[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();//日期对用的异常体征值
                             if (symbol.Tag != null)
                             {
                                 if (symbol.Tag.ToString().Contains("®"))
@@ -266,7 +265,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case 6:
-                            dics6.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());//日期对用的异常体征值
+                            dics6[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();//日期对用的异常体征值
                             if (symbol.Tag != null)
                             {
                                 if (symbol.Tag.ToString().Contains("®"))
@@ -284,7 +283,7 @@ namespace UCAnimalHeat
                             }
                             break;
                         case 0:
-                            dics0.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());//日期对用的异常体征值
+                            dics0[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();//日期对用的异常体征值
                             if (symbol.Tag != null)
                             {
                                 if (symbol.Tag.ToString().Contains("®"))
@@ -319,37 +318,38 @@ namespace UCAnimalHeat
                 {
                     CtrlSymbol symbol = item;
                     // Same weekday routing as the breathing rows: remainder 1 to 6 picks rows 1 to
-                    // 6 and remainder 0 picks row 7. A repeated hour on one day throws in Add.
+                    // 6 and remainder 0 picks row 7. A repeated hour on one day replaces the
+                    // earlier value.
                     switch (symbol.InHospatalDays % 7)
                     {
                         case 1:
-                            dics1.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());//日期对用的异常体征值
+                            dics1[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();//日期对用的异常体征值
                             // The accumulated dictionary is passed again each time, so the row is
                             // redrawn with every hour gathered so far.
                             ctrlNrsscore1.FillContent(dics1, textcolor);
                             break;
                         case 2:
-                            dics2.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());//日期对用的异常体征值
+                            dics2[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();//日期对用的异常体征值
                             ctrlNrsscore2.FillContent(dics2, textcolor);
                             break;
                         case 3:
-                            dics3.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());//日期对用的异常体征值
+                            dics3[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();//日期对用的异常体征值
                             ctrlNrsscore3.FillContent(dics3, textcolor);
                             break;
                         case 4:
-                            dics4.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());//日期对用的异常体征值
+                            dics4[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();//日期对用的异常体征值
                             ctrlNrsscore4.FillContent(dics4, textcolor);
                             break;
                         case 5:
-                            dics5.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());//日期对用的异常体征值
+                            dics5[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();//日期对用的异常体征值
                             ctrlNrsscore5.FillContent(dics5, textcolor);
                             break;
                         case 6:
-                            dics6.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());//日期对用的异常体征值
+                            dics6[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();//日期对用的异常体征值
                             ctrlNrsscore6.FillContent(dics6, textcolor);
                             break;
                         case 0:
-                            dics0.Add(symbol.Hour.ToString(), symbol.SymbolValue.ToString());//日期对用的异常体征值
+                            dics0[symbol.Hour.ToString()] = symbol.SymbolValue.ToString();//日期对用的异常体征值
                             ctrlNrsscore7.FillContent(dics0, textcolor);
                             break;
                     }
@@ -550,11 +550,13 @@ namespace UCAnimalHeat
             {
                 Brush brush = new SolidBrush(Color.Red);
                 g.DrawString(value, font, brush, new PointF(5 * 8, 5));
+                brush.Dispose();
             }
             else if (value == "-")//阴性显示黑色
             {
                 Brush brush = new SolidBrush(Color.Black);
                 g.DrawString(value, font, brush, new PointF(5 * 8, 5));
+                brush.Dispose();
             }
             else
                 for (int i = 0; i < value.Length; i++)
@@ -565,17 +567,20 @@ namespace UCAnimalHeat
                     {
                         brush = new SolidBrush(Color.Red);
                         g.DrawString(text, font, brush, new PointF(10 * i, 5));
+                        brush.Dispose();
                     }
                     else//其他显示黑色
                     {
                         brush = new SolidBrush(Color.Black);
                         g.DrawString(text, font, brush, new PointF(10 * i, 5));
+                        brush.Dispose();
                     }
                 }
 
-            // The Graphics is disposed here and the bitmap is returned, so the caller owns the
-            // bitmap.
+            // The Graphics and font are disposed here and the bitmap is returned, so the caller
+            // owns the bitmap.
             g.Dispose();
+            font.Dispose();
             return bitmap;//返回图片
         }
         /// <summary>
@@ -897,8 +902,8 @@ namespace UCAnimalHeat
 
         private void 解除锁定ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Unlocking enables edit and the two curve-type items. Locking disables them and also
-            // ends chart editing, but leaves the edit item's caption as it is.
+            // Unlocking enables edit and the two curve-type items. Locking disables them, ends
+            // chart editing and sets the edit item's caption back to "编辑".
             if (isLock)
             {
                 isLock = false;
@@ -913,6 +918,7 @@ namespace UCAnimalHeat
                 // Editing is switched off in the chart when locking, so a locked view cannot stay
                 // in edit mode.
                 ctrlAnimalHeat1.IsEdit = false;//取消编辑
+                编辑ToolStripMenuItem.Text = "编辑";
                 解除锁定ToolStripMenuItem.Text = "解除锁定";
                 编辑ToolStripMenuItem.Enabled = false;
                 体温ToolStripMenuItem.Enabled = false;

@@ -189,7 +189,7 @@ namespace UCAnimalHeat
         private void SetColor(string text, Control.ControlCollection control, int l)
         {
             Font f = new Font("黑体", 10f);
-            if (text.Length > 6) f = new Font("黑体", 7.5f);
+            if (text.Length > 6) { f.Dispose(); f = new Font("黑体", 7.5f); }
             string[] text1 = text.Split('+');
             int left = 0;
             int Y = 5;
@@ -378,6 +378,7 @@ namespace UCAnimalHeat
                 e.Graphics.DrawLine(pen, _w, 0, _w, _h);
                 _w += width;
             }
+            pen.Dispose();
         }
         public void panel4_Paint(object sender, PaintEventArgs e)
         {
@@ -426,6 +427,7 @@ namespace UCAnimalHeat
                     e.Graphics.DrawLine(pen, w, 0, w, h);
                 }
             }
+            pen.Dispose();
         }
 
         /// <summary>
@@ -459,6 +461,7 @@ namespace UCAnimalHeat
                     e.Graphics.DrawLine(pen, w, 0, w, h);
                 }
             }
+            pen.Dispose();
         }
 
         private void pnSignsLable_Paint(object sender, PaintEventArgs e)

@@ -178,8 +178,11 @@ namespace UCAnimalHeat.Tests
             report.SetTimeSpan(Hours);
             report.AddBreathPoint("18", 1, "6", 0);
             report.AddBreathPoint("20", 1, "14", 0);
+            // A reading entered twice for one hour does not stop the rows after it.
+            report.AddBreathPoint("20", 1, "14", 0);
             report.AddBreathPoint("MR", 2, "10", 1);
             report.AddBreathPointNew(22M, 3, "18", Color.Black, null, BreathType.Normal, 0);
+            report.AddNrsscore(4M, 8, "14", Color.Red, 0);
             report.AddNrsscore(4M, 8, "14", Color.Red, 0);
             report.BindData();
 
