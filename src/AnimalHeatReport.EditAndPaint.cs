@@ -28,7 +28,7 @@ namespace UCAnimalHeat
                         // Ceiling, x = 0 or x = 84 both fall on a column edge and belong to day 0
                         // and day 1 respectively; day 0 and anything past 7 match no case and
                         // leave ymd empty.
-                        double date = (double)System.Math.Ceiling(clickPointX / 84d);
+                        double date = System.Math.Ceiling(clickPointX / 84d);
                         switch ((int)date)
                         {
                             case 1:
@@ -59,7 +59,7 @@ namespace UCAnimalHeat
                         // With x = 100 and day 2, the offset is 100 - 84 = 16, so Ceiling(16 / 14)
                         // = 2 and the second TimeSpan entry is used. An offset of exactly 0 gives
                         // slot 0, which matches no case and leaves time empty.
-                        double hour = (double)System.Math.Ceiling((clickPointX - (date - 1) * 84) / 14.0);
+                        double hour = System.Math.Ceiling((clickPointX - (date - 1) * 84) / 14.0);
 
                         switch ((int)hour)
                         {
@@ -131,7 +131,7 @@ namespace UCAnimalHeat
                     {
                         // This uses the same 84 px day and 14 px slot grid as the symbol branch,
                         // but takes the raw mouse position.
-                        double date = (double)System.Math.Ceiling(e.X / 84d);
+                        double date = System.Math.Ceiling(e.X / 84d);
                         switch ((int)date)
                         {
                             case 1:
@@ -159,7 +159,7 @@ namespace UCAnimalHeat
 
                         }
 
-                        double hour = (double)System.Math.Ceiling((e.X - (date - 1) * 84) / 14.0);
+                        double hour = System.Math.Ceiling((e.X - (date - 1) * 84) / 14.0);
 
                         switch ((int)hour)
                         {

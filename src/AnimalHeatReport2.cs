@@ -509,7 +509,7 @@ namespace UCAnimalHeat
             {
                 // is35 is true for scheme 4, and also for every scheme when on-the-clock display
                 // is off. AddInHisTimeInfoWithNoTime ignores the display setting.
-                bool is35 = SymbolScheme == 4 ? true : false;
+                bool is35 = SymbolScheme == 4;
                 if (!isOntheClockDisplay)
                     is35 = true;
 
@@ -536,7 +536,7 @@ namespace UCAnimalHeat
         {
             try
             {
-                bool is35 = SymbolScheme == 4 ? true : false;
+                bool is35 = SymbolScheme == 4;
 
                 // The last argument true makes this a plain vertical line with no time.
                 InHisTimeInfo inHisTimeInfo = new InHisTimeInfo(inHisType, time, inHisDays, this.SymbolScheme, verticalLine, is35, true);

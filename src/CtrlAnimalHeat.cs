@@ -295,24 +295,7 @@ namespace UCAnimalHeat
                     // symbols nor lines.
                     if (listSymbolPoint.ListSymbol != null && listSymbolPoint.ListSymbol.Count > 0)
                     {
-                        // baseValue is computed here but never read below; each branch uses its
-                        // own Base* field directly.
                         var symbolValueType = listSymbolPoint.ValueType;
-                        int baseValue = 0; 
-                        switch (symbolValueType)
-                        {
-                            case ValueType.AnimalHeat:
-                            case ValueType.TTQD:
-                                baseValue = BaseAnimalHeat;break;
-                            case ValueType.Pulse:
-                                baseValue = BasePulse; break;
-                            case ValueType.HeartRate:
-                                baseValue = BasePulse; break;
-                            case ValueType.Breathe:
-                                baseValue = BaseBreathe; break;
-                            case ValueType.None:
-                                break;
-                        }
                         foreach (CtrlSymbol symbol in listSymbolPoint.ListSymbol)
                         {
                             int pointX = 0;
@@ -683,8 +666,8 @@ namespace UCAnimalHeat
                     break;
                 case SymbolType.CircleFork:
                     graphics.DrawEllipse(bigRulePen, 2, 2, ctrlsymbol.SymbolWidth - 4, ctrlsymbol.SymbolHeight - 4);
-                    graphics.DrawLine(bigRulePen, ((int)(ctrlsymbol.SymbolWidth / 2) / 3)+2, ((int)(ctrlsymbol.SymbolHeight / 2) / 3)+2, ctrlsymbol.SymbolWidth - ((int)(ctrlsymbol.SymbolWidth / 2) / 3)-2, ctrlsymbol.SymbolHeight - ((int)(ctrlsymbol.SymbolHeight / 2) / 3)-2);
-                    graphics.DrawLine(bigRulePen, ((int)(ctrlsymbol.SymbolWidth / 2) / 3)+2, ctrlsymbol.SymbolHeight - ((int)(ctrlsymbol.SymbolHeight / 2) / 3)-2, ctrlsymbol.SymbolWidth - ((int)(ctrlsymbol.SymbolWidth / 2) / 3)-2, ((int)(ctrlsymbol.SymbolHeight / 2) / 3)+2);
+                    graphics.DrawLine(bigRulePen, (ctrlsymbol.SymbolWidth / 2 / 3)+2, (ctrlsymbol.SymbolHeight / 2 / 3)+2, ctrlsymbol.SymbolWidth - (ctrlsymbol.SymbolWidth / 2 / 3)-2, ctrlsymbol.SymbolHeight - (ctrlsymbol.SymbolHeight / 2 / 3)-2);
+                    graphics.DrawLine(bigRulePen, (ctrlsymbol.SymbolWidth / 2 / 3)+2, ctrlsymbol.SymbolHeight - (ctrlsymbol.SymbolHeight / 2 / 3)-2, ctrlsymbol.SymbolWidth - (ctrlsymbol.SymbolWidth / 2 / 3)-2, (ctrlsymbol.SymbolHeight / 2 / 3)+2);
                     break;
                 case SymbolType.CircleFork1:
                     // The combined temperature-and-pulse mark always uses a red circle with a blue
@@ -693,8 +676,8 @@ namespace UCAnimalHeat
                     bigRulePen.Color = Color.Blue;
 
                     graphics.DrawEllipse(pen, 2, 2, ctrlsymbol.SymbolWidth - 4, ctrlsymbol.SymbolHeight - 4);
-                    graphics.DrawLine(bigRulePen, ((int)(ctrlsymbol.SymbolWidth / 2) / 3) + 2, ((int)(ctrlsymbol.SymbolHeight / 2) / 3) + 2, ctrlsymbol.SymbolWidth - ((int)(ctrlsymbol.SymbolWidth / 2) / 3) - 2, ctrlsymbol.SymbolHeight - ((int)(ctrlsymbol.SymbolHeight / 2) / 3) - 2);
-                    graphics.DrawLine(bigRulePen, ((int)(ctrlsymbol.SymbolWidth / 2) / 3) + 2, ctrlsymbol.SymbolHeight - ((int)(ctrlsymbol.SymbolHeight / 2) / 3) - 2, ctrlsymbol.SymbolWidth - ((int)(ctrlsymbol.SymbolWidth / 2) / 3) - 2, ((int)(ctrlsymbol.SymbolHeight / 2) / 3) + 2);
+                    graphics.DrawLine(bigRulePen, (ctrlsymbol.SymbolWidth / 2 / 3) + 2, (ctrlsymbol.SymbolHeight / 2 / 3) + 2, ctrlsymbol.SymbolWidth - (ctrlsymbol.SymbolWidth / 2 / 3) - 2, ctrlsymbol.SymbolHeight - (ctrlsymbol.SymbolHeight / 2 / 3) - 2);
+                    graphics.DrawLine(bigRulePen, (ctrlsymbol.SymbolWidth / 2 / 3) + 2, ctrlsymbol.SymbolHeight - (ctrlsymbol.SymbolHeight / 2 / 3) - 2, ctrlsymbol.SymbolWidth - (ctrlsymbol.SymbolWidth / 2 / 3) - 2, (ctrlsymbol.SymbolHeight / 2 / 3) + 2);
                     break;
                 case SymbolType.CircleDown:
                     SolidBrush brush2 = new SolidBrush(ctrlsymbol.SymbolColor);
@@ -756,8 +739,8 @@ namespace UCAnimalHeat
                     ctrlsymbol.Controls.Add(label);
                     break;
                 case SymbolType.Fork:
-                    graphics.DrawLine(bigRulePen, ((int)ctrlsymbol.SymbolWidth / 2 / 3) + 1, ((int)ctrlsymbol.SymbolHeight / 2 / 3) + 1, ctrlsymbol.SymbolWidth - ((int)ctrlsymbol.SymbolWidth / 2 / 3) - 1, ctrlsymbol.SymbolHeight - ((int)ctrlsymbol.SymbolHeight / 2 / 3) - 1);
-                    graphics.DrawLine(bigRulePen, ((int)ctrlsymbol.SymbolWidth / 2 / 3) + 1, ctrlsymbol.SymbolHeight - ((int)ctrlsymbol.SymbolHeight / 2 / 3) - 1, ctrlsymbol.SymbolWidth - ((int)ctrlsymbol.SymbolWidth / 2 / 3) - 1, ((int)ctrlsymbol.SymbolHeight / 2 / 3) + 1);
+                    graphics.DrawLine(bigRulePen, (ctrlsymbol.SymbolWidth / 2 / 3) + 1, (ctrlsymbol.SymbolHeight / 2 / 3) + 1, ctrlsymbol.SymbolWidth - (ctrlsymbol.SymbolWidth / 2 / 3) - 1, ctrlsymbol.SymbolHeight - (ctrlsymbol.SymbolHeight / 2 / 3) - 1);
+                    graphics.DrawLine(bigRulePen, (ctrlsymbol.SymbolWidth / 2 / 3) + 1, ctrlsymbol.SymbolHeight - (ctrlsymbol.SymbolHeight / 2 / 3) - 1, ctrlsymbol.SymbolWidth - (ctrlsymbol.SymbolWidth / 2 / 3) - 1, (ctrlsymbol.SymbolHeight / 2 / 3) + 1);
                     break;
                 case SymbolType.Low:
                     if (ctrlsymbol.Controls.Count > 0)
@@ -1055,7 +1038,6 @@ namespace UCAnimalHeat
                     {
                         if (listSymbol.Location.X==pointX)
                         {
-                            symbol=new CtrlSymbol();
                             symbol = listSymbol;
                             flag = true;
                             break;
@@ -1118,7 +1100,6 @@ namespace UCAnimalHeat
                                 listSymbolPoint[i].SymbolHeatType == HeatType.Normal ||
                                 listSymbolPoint[currentIndex].SymbolHeatType == HeatType.CheckedTT)
                             {
-                                symbol = new CtrlSymbol();
                                 symbol = listSymbolPoint[i];
                                 break;
                             }
@@ -1135,7 +1116,6 @@ namespace UCAnimalHeat
                                     && listSymbolPoint[currentIndex].InHospatalDays == listSymbolPoint[i].InHospatalDays
                                     && listSymbolPoint[i].SymbolHeatType == HeatType.Up)
                                 {
-                                    symbol = new CtrlSymbol();
                                     symbol = listSymbolPoint[i];
                                     break;
                                 }
@@ -1152,7 +1132,6 @@ namespace UCAnimalHeat
                                     && listSymbolPoint[currentIndex].InHospatalDays == listSymbolPoint[i].InHospatalDays
                                     && listSymbolPoint[i].SymbolHeatType == HeatType.Normal)
                                 {
-                                    symbol = new CtrlSymbol();
                                     symbol = listSymbolPoint[i];
                                     break;
                                 }
@@ -1170,7 +1149,6 @@ namespace UCAnimalHeat
                                     && listSymbolPoint[currentIndex].InHospatalDays == listSymbolPoint[i].InHospatalDays
                                     && listSymbolPoint[i].SymbolHeatType == HeatType.Normal)
                                 {
-                                    symbol = new CtrlSymbol();
                                     symbol = listSymbolPoint[i];
                                     break;
                                 }
@@ -1187,7 +1165,6 @@ namespace UCAnimalHeat
                                     && listSymbolPoint[currentIndex].InHospatalDays == listSymbolPoint[i].InHospatalDays
                                     && listSymbolPoint[i].SymbolHeatType == HeatType.Up)
                                 {
-                                    symbol = new CtrlSymbol();
                                     symbol = listSymbolPoint[i];
                                     break;
                                 }
@@ -1211,7 +1188,6 @@ namespace UCAnimalHeat
                             }
                             if (listSymbolPoint[i].SymbolType != SymbolType.MR)
                             {
-                                symbol = new CtrlSymbol();
                                 symbol = listSymbolPoint[i];
                                 break;
                             }
@@ -1261,7 +1237,6 @@ namespace UCAnimalHeat
                         // item at currentIndex - 1, and for index 0 it is null.
                         for (int i = currentIndex - 1; i >= 0; i--)
                         {
-                            symbol = new CtrlSymbol();
                             symbol = listSymbolPoint[i];
                             break;
                         }
@@ -1305,7 +1280,6 @@ namespace UCAnimalHeat
                     #region 心率
                         for (int i = currentIndex - 1; i >= 0; i--)
                         {
-                            symbol = new CtrlSymbol();
                             symbol = listSymbolPoint[i];
                             break;
                         }
@@ -1600,7 +1574,6 @@ namespace UCAnimalHeat
                 graphics.SmoothingMode = SmoothingMode.AntiAlias;
                 if (ListLineParam.Count > 0)
                 {
-                    List<Point>pointList=new List<Point>();
                     for (int i = 0; i < ListLineParam.Count; i++)
                     {
                         graphics.DrawLine(ListLineParam[i].LinePen, ListLineParam[i].StartPoint,
@@ -1620,7 +1593,6 @@ namespace UCAnimalHeat
                 graphics.FillRectangle(Brushes.Transparent, panel1.ClientRectangle);
                 if (ListLineParam.Count > 0)
                 {
-                    List<Point> pointList = new List<Point>();
                     for (int i = 0; i < ListLineParam.Count; i++)
                     {
                         graphics.DrawLine(ListLineParam[i].LinePen, ListLineParam[i].StartPoint,

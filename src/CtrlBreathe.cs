@@ -64,8 +64,7 @@ namespace UCAnimalHeat
         {
             // Each slot is (Width-1)/6 wide, the same as the grid drawn in Load, so labels line up
             // with the dividers.
-            int X;  //每颗粒宽度
-            X = (this.Width - 1) / 6;  //6是4，8，12，16，20，24
+            int X = (this.Width - 1) / 6;  //每颗粒宽度，6是4，8，12，16，20，24
             if (listBreathe == null || listBreathe.Count <= 0)
                 return;
             int index = 0;

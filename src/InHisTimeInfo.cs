@@ -167,8 +167,7 @@ namespace UCAnimalHeat
 
         private string ConvertTimeToChinese(string time, bool display)
         {
-            string s = "";
-            s = TmieConvert.Instance.TimeToChinese(time);
+            string s = TmieConvert.Instance.TimeToChinese(time);
             if (display && s.Contains("零分"))
                 s = s.Replace("零分", "");
             return s;

@@ -61,8 +61,7 @@ namespace UCAnimalHeat
         }
         public static void SetPictureBoxTransparent(UserControl control)
         {
-            GraphicsPath gp = null;
-            gp = NoteGraphicsPath(control);
+            GraphicsPath gp = NoteGraphicsPath(control);
             // A null control leaves the region untouched.
             if (gp == null) return;
             control.Region = new Region(gp);

@@ -43,8 +43,7 @@ namespace UCAnimalHeat
             {
                 //如果时间格式正确，进行转换
                 System.Text.StringBuilder sbTime = new System.Text.StringBuilder();
-                string[] strTimeTemp = null;
-                strTimeTemp = time.Split(':');
+                string[] strTimeTemp = time.Split(':');
                 // Tens digit 1 writes only "十", so 10–19 read "十…" rather than "一十…".
                 int jj = Convert.ToInt32(strTimeTemp[0]);
                 int iHour = jj / 10;
