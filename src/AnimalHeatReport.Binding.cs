@@ -458,14 +458,14 @@ namespace UCAnimalHeat
             BreathePointsNew.Clear();
             SignsInfomations.Clear();
             Nrsscore.Clear();
-            ClearPanleData(pnInspect);
-            ClearPanleData(pnSignValues1);
-            ClearPanleData(pnSignValues2);
-            ClearPanleData(pnSignValues3);
-            ClearPanleData(pnSignValues4);
-            ClearPanleData(pnSignValues5);
-            ClearPanleData(pnSignValues6);
-            ClearPanleData(pnSignValues7);
+            ClearPanelData(pnInspect);
+            ClearPanelData(pnSignValues1);
+            ClearPanelData(pnSignValues2);
+            ClearPanelData(pnSignValues3);
+            ClearPanelData(pnSignValues4);
+            ClearPanelData(pnSignValues5);
+            ClearPanelData(pnSignValues6);
+            ClearPanelData(pnSignValues7);
 
             ctrlBreathe1.Clear();
             ctrlBreathe2.Clear();
@@ -489,7 +489,7 @@ namespace UCAnimalHeat
 
         
 
-        void InitSacleValues(ValueType valueType, string[] scaleVaules,Panel pn)
+        void InitScaleValues(ValueType valueType, string[] scaleValues,Panel pn)
         {
             string value = "";
             switch (valueType)
@@ -506,14 +506,14 @@ namespace UCAnimalHeat
                 default:
                     break;
             }
-            for (int i = 0; i < scaleVaules.Length; i++)
+            for (int i = 0; i < scaleValues.Length; i++)
             {
                 // Scale labels are looked up by a name built from the type, the index and "°C", so
                 // the breathing scale looks for names like "lbBreathe0°C". A name with no matching
                 // label is skipped. A value type outside the three cases builds "lb" + index +
                 // "°C".
                 string name = "lb" + value + i.ToString() + "°C";
-                string content = scaleVaules[i];
+                string content = scaleValues[i];
                 for (int j = 0; j < pn.Controls.Count; j++)
                 {
                     if (pn.Controls[j].Name == name)
@@ -895,7 +895,7 @@ namespace UCAnimalHeat
         /// 清除pannel上所有子对象的Text
         /// </summary>
         /// <param name="pn"></param>
-        private void ClearPanleData(Panel pn)
+        private void ClearPanelData(Panel pn)
         {
             // Both the text and any child controls added onto the labels are removed, so the panel
             // can be filled again from empty.

@@ -206,7 +206,7 @@ namespace UCAnimalHeat
         /// <summary>
         /// 设置label对象数组
         /// </summary>		
-        private void SetColor(string text, Control.ControlCollection control, int l)
+        private void SetColor(string text, Control.ControlCollection controls, int index)
         {
             #region
             Font font = new Font("黑体", 10);
@@ -219,50 +219,50 @@ namespace UCAnimalHeat
             }
             // Parts joined by '+' are laid out as separate labels with a red '+' label between
             // them.
-            string[] temp = text.Split('+');
+            string[] parts = text.Split('+');
             int x = 0;
             int y = 5;
             if (text.Length > 8)
                 y = 0;
-            for (int j = 0; j < temp.Length; j++)
+            for (int j = 0; j < parts.Length; j++)
             {
                 if (j != 0)
                 {
-                    Label add = new Label();
-                    add.AutoSize = true;
-                    add.Text = "+";
-                    add.ForeColor = Color.Red;
-                    add.Font = font;
-                    control[l].Controls.Add(add);
-                    add.BringToFront();
+                    Label plusLabel = new Label();
+                    plusLabel.AutoSize = true;
+                    plusLabel.Text = "+";
+                    plusLabel.ForeColor = Color.Red;
+                    plusLabel.Font = font;
+                    controls[index].Controls.Add(plusLabel);
+                    plusLabel.BringToFront();
                     // Each later part is pulled left by a few pixels per index to close the gaps
                     // that AutoSize labels leave.
-                    add.Location = new Point(x - j * 3, y);
-                    x += add.Size.Width;
+                    plusLabel.Location = new Point(x - j * 3, y);
+                    x += plusLabel.Size.Width;
                 }
-                Label a = new Label();
-                a.AutoSize = true;
-                a.Text = temp[j];
-                a.Font = font;
+                Label partLabel = new Label();
+                partLabel.AutoSize = true;
+                partLabel.Text = parts[j];
+                partLabel.Font = font;
                 // A part that is wider than 85 px and longer than 8 characters is split: the first
                 // 8 characters stay on this row and the rest wraps to the second row at x = 3.
-                if (a.Size.Width > 85 && temp[j].Length > 8)
+                if (partLabel.Size.Width > 85 && parts[j].Length > 8)
                 {
-                    a.Text = temp[j].Substring(0, 8);
-                    control[l].Controls.Add(a);
-                    a.BringToFront();
-                    a.Location = new Point(x - j * 4, y);
-                    a = new Label();
-                    a.AutoSize = true;
-                    a.Text = temp[j].Substring(8);
-                    a.Font = font;
+                    partLabel.Text = parts[j].Substring(0, 8);
+                    controls[index].Controls.Add(partLabel);
+                    partLabel.BringToFront();
+                    partLabel.Location = new Point(x - j * 4, y);
+                    partLabel = new Label();
+                    partLabel.AutoSize = true;
+                    partLabel.Text = parts[j].Substring(8);
+                    partLabel.Font = font;
                     x = 3;
                     y = 11;
                 }
-                control[l].Controls.Add(a);
-                a.BringToFront();
-                a.Location = new Point(x - j * 4, y);
-                x += a.Size.Width;
+                controls[index].Controls.Add(partLabel);
+                partLabel.BringToFront();
+                partLabel.Location = new Point(x - j * 4, y);
+                x += partLabel.Size.Width;
                 // Once the running x passes 70 px, the next part starts on the second row.
                 if (x > 70)
                 {

@@ -31,7 +31,7 @@ namespace UCAnimalHeat
         /// <summary>
         /// 脉搏正常
         /// </summary>
-        private LinkLine linePlus = new LinkLine(LinkType.Solid, Color.Red);
+        private LinkLine linePulse = new LinkLine(LinkType.Solid, Color.Red);
         /// <summary>
         /// 心率值正常
         /// </summary>
@@ -137,11 +137,11 @@ namespace UCAnimalHeat
         /// <param name="operationDays">术后天数</param>
         public void AddInspectInfo(string date, int inHisDays, string operationDays)
         {
-            InspectInfo inpsectInfo = new InspectInfo();
-            inpsectInfo.Date = date;
-            inpsectInfo.InHospitalDays = inHisDays;
-            inpsectInfo.OperationDays = operationDays;
-            this.InspectInfomations.Add(inpsectInfo);
+            InspectInfo inspectInfo = new InspectInfo();
+            inspectInfo.Date = date;
+            inspectInfo.InHospitalDays = inHisDays;
+            inspectInfo.OperationDays = operationDays;
+            this.InspectInfomations.Add(inspectInfo);
         }
 
         /// <summary>
@@ -232,7 +232,7 @@ namespace UCAnimalHeat
         {
             this.ctrlAnimalHeat1.BaseAnimalHeat = baseValue;
             this.ctrlAnimalHeat1.DetaAnimalHeat = detaValue;
-            InitSacleValues(ValueType.AnimalHeat, scaleValues, pnAnimal);
+            InitScaleValues(ValueType.AnimalHeat, scaleValues, pnAnimal);
         }
 
         /// <summary>
@@ -245,7 +245,7 @@ namespace UCAnimalHeat
         {
             this.ctrlAnimalHeat1.BasePulse = baseValue;
             this.ctrlAnimalHeat1.DetaPulse = detaValue;
-            InitSacleValues(ValueType.Pulse, scaleValues, pnPulse);
+            InitScaleValues(ValueType.Pulse, scaleValues, pnPulse);
         }
 
         /// <summary>
@@ -678,7 +678,7 @@ namespace UCAnimalHeat
         {
             // value must be numeric; no status words are handled for pulse.
             decimal numValue = Convert.ToDecimal(value);
-            AddPlusPoint(numValue, inHospitalDays, inspectTime, Color.Red, linePlus);
+            AddPlusPoint(numValue, inHospitalDays, inspectTime, Color.Red, linePulse);
         }
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace UCAnimalHeat
         /// <summary>
         /// 脉搏正常
         /// </summary>
-        private LinkLine linePlus = new LinkLine(LinkType.Solid, Color.Red);
+        private LinkLine linePulse = new LinkLine(LinkType.Solid, Color.Red);
         /// <summary>
         /// 心率值正常
         /// </summary>
@@ -139,26 +139,26 @@ namespace UCAnimalHeat
         #region 事件
         //定义一个委托  
         public delegate void DelEventHandler(object sender, EventArgs e);
-        private DelEventHandler x;
-        private EventHandler y;
+        private DelEventHandler symbolDelClick;
+        private EventHandler dateClick;
         //定义一个自定义事件  
         public event DelEventHandler SymbolDelClick//命名规范，名词  
         {
             add
             {
-                x += value;
+                symbolDelClick += value;
             }
             remove
             {
-                x -= value;
+                symbolDelClick -= value;
             }
         }
 
         protected void OnSymbolDelClick(EventArgs e)
         {
-            if (x != null)
+            if (symbolDelClick != null)
             {
-                this.x(this, e);//激发类外登记了该事件的对像上的处理函数  
+                this.symbolDelClick(this, e);//激发类外登记了该事件的对像上的处理函数  
             }
         }
 
@@ -166,11 +166,11 @@ namespace UCAnimalHeat
         {
             add
             {
-                y += value;
+                dateClick += value;
             }
             remove
             {
-                y -= value;
+                dateClick -= value;
             }
         }
 
@@ -184,9 +184,9 @@ namespace UCAnimalHeat
             {
                 clickDate = value;
                 // The date event fires on every assignment, even when the value does not change.
-                if (y != null)
+                if (dateClick != null)
                 {
-                    y(this, new EventArgs());
+                    dateClick(this, new EventArgs());
                 }
             }
         }
@@ -411,9 +411,9 @@ namespace UCAnimalHeat
             this.ctrlAnimalHeat1.BaseAnimalHeat = baseValue;
             this.ctrlAnimalHeat1.DetaAnimalHeat = detaValue;
 
-            // Breathing has no InitSacleValues call, so only temperature and pulse get scale
+            // Breathing has no InitScaleValues call, so only temperature and pulse get scale
             // labels drawn from scaleValues.
-            InitSacleValues(ValueType.AnimalHeat, scaleValues, pnAnimal);
+            InitScaleValues(ValueType.AnimalHeat, scaleValues, pnAnimal);
 
             // The last argument is true only for temperature.
             initBaseValue(scaleValues, "lbAnimal", pnAnimal, true);
@@ -431,7 +431,7 @@ namespace UCAnimalHeat
             this.ctrlAnimalHeat1.BasePulse = baseValue;
             this.ctrlAnimalHeat1.DetaPulse = detaValue;
 
-            InitSacleValues(ValueType.Pulse, scaleValues, pnPulse);
+            InitScaleValues(ValueType.Pulse, scaleValues, pnPulse);
 
             initBaseValue(scaleValues, "lbPulse", pnPulse, false);
         }
@@ -488,13 +488,13 @@ namespace UCAnimalHeat
         /// <param name="operationDays">术后天数</param>
         public void AddInspectInfo(string date, int inHisDays, string operationDays)
         {
-            InspectInfo inpsectInfo = new InspectInfo();
-            inpsectInfo.Date = date;
-            inpsectInfo.InHospitalDays = inHisDays;
-            inpsectInfo.OperationDays = operationDays;
+            InspectInfo inspectInfo = new InspectInfo();
+            inspectInfo.Date = date;
+            inspectInfo.InHospitalDays = inHisDays;
+            inspectInfo.OperationDays = operationDays;
             // Inspect entries only accumulate in a list; nothing here removes or de-duplicates
             // them.
-            this.InspectInfomations.Add(inpsectInfo);
+            this.InspectInfomations.Add(inspectInfo);
         }
 
         /// <summary>
@@ -507,16 +507,16 @@ namespace UCAnimalHeat
         {
             try
             {
-                // is35 is true for scheme 4, and also for every scheme when on-the-clock display
+                // display is true for scheme 4, and also for every scheme when on-the-clock display
                 // is off. AddInHisTimeInfoWithNoTime ignores the display setting.
-                bool is35 = SymbolScheme == 4;
+                bool display = SymbolScheme == 4;
                 if (!isOntheClockDisplay)
-                    is35 = true;
+                    display = true;
 
                 // Any exception while building the marker, for example from a time it cannot
                 // handle, is shown in a message box and not rethrown, so the marker is simply
                 // missing.
-                InHisTimeInfo inHisTimeInfo = new InHisTimeInfo(inHisType, time, inHisDays, this.SymbolScheme, verticalLine, is35, false);
+                InHisTimeInfo inHisTimeInfo = new InHisTimeInfo(inHisType, time, inHisDays, this.SymbolScheme, verticalLine, display, false);
                 this.InHisTimeInfomations.Add(inHisTimeInfo);
             }
             catch (Exception ex)
@@ -536,10 +536,10 @@ namespace UCAnimalHeat
         {
             try
             {
-                bool is35 = SymbolScheme == 4;
+                bool display = SymbolScheme == 4;
 
                 // The last argument true makes this a plain vertical line with no time.
-                InHisTimeInfo inHisTimeInfo = new InHisTimeInfo(inHisType, time, inHisDays, this.SymbolScheme, verticalLine, is35, true);
+                InHisTimeInfo inHisTimeInfo = new InHisTimeInfo(inHisType, time, inHisDays, this.SymbolScheme, verticalLine, display, true);
                 this.InHisTimeInfomations.Add(inHisTimeInfo);
             }
             catch (Exception ex)
@@ -594,7 +594,7 @@ namespace UCAnimalHeat
                     // The pattern allows an optional minus sign, digits and an optional fraction.
                     // "36.5" and "-2" match; ".5", "36." and "1e2" do not, so those are drawn as
                     // plain text through HeatType.Other.
-                    Regex regex_mans = new Regex(@"^(-?\d+)(\.\d+)?$");
+                    Regex numberRegex = new Regex(@"^(-?\d+)(\.\d+)?$");
                     // The three fixed words are checked before the numeric test, so each gets its
                     // own symbol type instead of a generic text marker.
                     if (value == "不在")
@@ -609,7 +609,7 @@ namespace UCAnimalHeat
                     {
                         AddAnimalHeatPoint(0, inHospitalDays, inspectTime, HeatType.Reject, Color.Black, lnNone);
                     }
-                    else if (!regex_mans.IsMatch(value))
+                    else if (!numberRegex.IsMatch(value))
                     {
                         AddAnimalHeatPoint(value, inHospitalDays, inspectTime, HeatType.Other, Color.Black, lnNone);
                     }
@@ -682,7 +682,7 @@ namespace UCAnimalHeat
                 }
                 else
                 {
-                    Regex regex_mans = new Regex(@"^(-?\d+)(\.\d+)?$");
+                    Regex numberRegex = new Regex(@"^(-?\d+)(\.\d+)?$");
                     if (value == "不在")
                     {
                         AddAnimalHeatPoint(0, inHospitalDays, inspectTime, HeatType.None, Color.Black, lnNone);
@@ -695,7 +695,7 @@ namespace UCAnimalHeat
                     {
                         AddAnimalHeatPoint(0, inHospitalDays, inspectTime, HeatType.Reject, Color.Black, lnNone);
                     }
-                    else if (!regex_mans.IsMatch(value))
+                    else if (!numberRegex.IsMatch(value))
                     {
                         AddAnimalHeatPoint(value, inHospitalDays, inspectTime, HeatType.Other, Color.Black, lnNone);
                     }
@@ -947,7 +947,7 @@ namespace UCAnimalHeat
             // The pulse value must be numeric text; otherwise Convert.ToDecimal throws and no
             // point is added.
             decimal dValue = System.Convert.ToDecimal(value);
-            AddPlusPoint(dValue, inHospitalDays, inspectTime, Color.Red, linePlus);
+            AddPlusPoint(dValue, inHospitalDays, inspectTime, Color.Red, linePulse);
         }
 
         /// <summary>
@@ -1347,7 +1347,7 @@ namespace UCAnimalHeat
         /// <summary>
         /// 写体温、脉搏或呼吸的刻度标签
         /// </summary>
-        private void InitSacleValues(ValueType valueType, string[] scaleValues, Panel pn)
+        private void InitScaleValues(ValueType valueType, string[] scaleValues, Panel pn)
         {
             string name = valueType == ValueType.AnimalHeat ? "lbAnimal" : (valueType == ValueType.Pulse ? "lbPulse" : "lbBreath");
             initBaseValue(scaleValues, name, pn, valueType == ValueType.AnimalHeat);

@@ -445,16 +445,16 @@ namespace UCAnimalHeat
             BreathePointsNew.Clear();
             SignsInfomations.Clear();
             Nrsscore.Clear();
-            // ClearPanleData blanks text and removes child controls, which drops any symbol images
+            // ClearPanelData blanks text and removes child controls, which drops any symbol images
             // SetColor placed inside labels.
-            ClearPanleData(pnInspect);
-            ClearPanleData(pnSignValues1);
-            ClearPanleData(pnSignValues2);
-            ClearPanleData(pnSignValues3);
-            ClearPanleData(pnSignValues4);
-            ClearPanleData(pnSignValues5);
-            ClearPanleData(pnSignValues6);
-            ClearPanleData(pnSignValues7);
+            ClearPanelData(pnInspect);
+            ClearPanelData(pnSignValues1);
+            ClearPanelData(pnSignValues2);
+            ClearPanelData(pnSignValues3);
+            ClearPanelData(pnSignValues4);
+            ClearPanelData(pnSignValues5);
+            ClearPanelData(pnSignValues6);
+            ClearPanelData(pnSignValues7);
             ctrlBreathe1.Clear();
             ctrlBreathe2.Clear();
             ctrlBreathe3.Clear();
@@ -477,7 +477,7 @@ namespace UCAnimalHeat
         /// <summary>
         /// 初始化刻度值
         /// </summary>
-        private void InitSacleValues(ValueType valueType, string[] scaleVaules, Panel pn)
+        private void InitScaleValues(ValueType valueType, string[] scaleValues, Panel pn)
         {
             string typeName = "";//体温
             switch (valueType)
@@ -492,18 +492,18 @@ namespace UCAnimalHeat
                     typeName = "Breathe";//呼吸
                     break;
             }
-            for (int i = 0; i < scaleVaules.Length; i++)
+            for (int i = 0; i < scaleValues.Length; i++)
             {
                 // Scale labels are named "lb", the type name, the index and "°C", for example
                 // lbPulse3°C. A value type not in the switch leaves the type name empty and
                 // searches for names like lb3°C.
-                string lbSacleName = "lb" + typeName + i.ToString() + "°C";
-                string lbSacleValue = scaleVaules[i];
+                string lbScaleName = "lb" + typeName + i.ToString() + "°C";
+                string lbScaleValue = scaleValues[i];
                 foreach (Control ctl in pn.Controls)
                 {
-                    if (ctl.Name == lbSacleName)
+                    if (ctl.Name == lbScaleName)
                     {
-                        ctl.Text = lbSacleValue;//赋值刻度值
+                        ctl.Text = lbScaleValue;//赋值刻度值
                         // Only the first control with the matching name is set.
                         break;
                     }
@@ -597,8 +597,8 @@ namespace UCAnimalHeat
                     // longer than two characters, the first two characters are used, otherwise the
                     // first one. For example lbSignValue103 gives "10" and lbSignValue31 gives
                     // "3".
-                    int lenth = "lbSignValue".Length;
-                    string tagName = pn.Controls[i].Name.Substring(lenth, pn.Controls[i].Name.Length - lenth);
+                    int length = "lbSignValue".Length;
+                    string tagName = pn.Controls[i].Name.Substring(length, pn.Controls[i].Name.Length - length);
                     string colIndex = tagName.Length > 2 ? tagName.Substring(0, 2) : tagName.Substring(0, 1);
                     // Colour and background image are reset first, so text from an earlier binding
                     // leaves no red or image behind.
@@ -870,7 +870,7 @@ namespace UCAnimalHeat
         /// <summary>
         /// 清除面板数据
         /// </summary>
-        private void ClearPanleData(Panel pn)
+        private void ClearPanelData(Panel pn)
         {
             for (int i = 0; i < pn.Controls.Count; i++)
             {

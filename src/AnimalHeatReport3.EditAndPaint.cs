@@ -14,9 +14,9 @@ namespace UCAnimalHeat
         /// </summary>
         private void ctrlAnimalHeat1_MouseUp(object sender, MouseEventArgs e)
         {
-            string m_date = "";
-            string m_time = "";
-            string m_value = "";
+            string date = "";
+            string time = "";
+            string value = "";
             if (!isLock)
             {
                 if (ctrlAnimalHeat1.SelectSymbol != null)
@@ -36,25 +36,25 @@ namespace UCAnimalHeat
                         switch ((int)colNum)
                         {
                             case 1:
-                                m_date = Convert.ToString(lbRQ1.Tag);
+                                date = Convert.ToString(lbRQ1.Tag);
                                 break;
                             case 2:
-                                m_date = Convert.ToString(lbRQ2.Tag);
+                                date = Convert.ToString(lbRQ2.Tag);
                                 break;
                             case 3:
-                                m_date = Convert.ToString(lbRQ3.Tag);
+                                date = Convert.ToString(lbRQ3.Tag);
                                 break;
                             case 4:
-                                m_date = Convert.ToString(lbRQ4.Tag);
+                                date = Convert.ToString(lbRQ4.Tag);
                                 break;
                             case 5:
-                                m_date = Convert.ToString(lbRQ5.Tag);
+                                date = Convert.ToString(lbRQ5.Tag);
                                 break;
                             case 6:
-                                m_date = Convert.ToString(lbRQ6.Tag);
+                                date = Convert.ToString(lbRQ6.Tag);
                                 break;
                             case 7:
-                                m_date = Convert.ToString(lbRQ7.Tag);
+                                date = Convert.ToString(lbRQ7.Tag);
                                 break;
                         }
 
@@ -63,22 +63,22 @@ namespace UCAnimalHeat
                         switch ((int)rowNum)
                         {
                             case 1:
-                                m_time = this.TimeSpan[0].ToString();
+                                time = this.TimeSpan[0].ToString();
                                 break;
                             case 2:
-                                m_time = this.TimeSpan[1].ToString();
+                                time = this.TimeSpan[1].ToString();
                                 break;
                             case 3:
-                                m_time = this.TimeSpan[2].ToString();
+                                time = this.TimeSpan[2].ToString();
                                 break;
                             case 4:
-                                m_time = this.TimeSpan[3].ToString();
+                                time = this.TimeSpan[3].ToString();
                                 break;
                             case 5:
-                                m_time = this.TimeSpan[4].ToString();
+                                time = this.TimeSpan[4].ToString();
                                 break;
                             case 6:
-                                m_time = this.TimeSpan[5].ToString();
+                                time = this.TimeSpan[5].ToString();
                                 break;
                         }
 
@@ -99,11 +99,11 @@ namespace UCAnimalHeat
                         {
                             this.editType = 1;
                         }
-                        double d_part = (double)ctrlAnimalHeat1.ConvertHeightToValue(this.editType, y);
-                        m_value = d_part.ToString();
-                        TimeValueInfo.Date = m_date;
-                        TimeValueInfo.Time = m_time;
-                        TimeValueInfo.Value = m_value;
+                        double convertedValue = (double)ctrlAnimalHeat1.ConvertHeightToValue(this.editType, y);
+                        value = convertedValue.ToString();
+                        TimeValueInfo.Date = date;
+                        TimeValueInfo.Time = time;
+                        TimeValueInfo.Value = value;
                         TimeValueInfo.VatalType = this.editType; 
                         // Clears the click flag so the next mouse-up is not taken as another
                         // symbol move.
@@ -122,25 +122,25 @@ namespace UCAnimalHeat
                         switch ((int)colNum)
                         {
                             case 1:
-                                m_date = Convert.ToString(lbRQ1.Tag);
+                                date = Convert.ToString(lbRQ1.Tag);
                                 break;
                             case 2:
-                                m_date = Convert.ToString(lbRQ2.Tag);
+                                date = Convert.ToString(lbRQ2.Tag);
                                 break;
                             case 3:
-                                m_date = Convert.ToString(lbRQ3.Tag);
+                                date = Convert.ToString(lbRQ3.Tag);
                                 break;
                             case 4:
-                                m_date = Convert.ToString(lbRQ4.Tag);
+                                date = Convert.ToString(lbRQ4.Tag);
                                 break;
                             case 5:
-                                m_date = Convert.ToString(lbRQ5.Tag);
+                                date = Convert.ToString(lbRQ5.Tag);
                                 break;
                             case 6:
-                                m_date = Convert.ToString(lbRQ6.Tag);
+                                date = Convert.ToString(lbRQ6.Tag);
                                 break;
                             case 7:
-                                m_date = Convert.ToString(lbRQ7.Tag);
+                                date = Convert.ToString(lbRQ7.Tag);
                                 break;
                         }
                         //计算hour
@@ -148,30 +148,30 @@ namespace UCAnimalHeat
                         switch ((int)rowNum)
                         {
                             case 1:
-                                m_time = this.TimeSpan[0].ToString();
+                                time = this.TimeSpan[0].ToString();
                                 break;
                             case 2:
-                                m_time = this.TimeSpan[1].ToString();
+                                time = this.TimeSpan[1].ToString();
                                 break;
                             case 3:
-                                m_time = this.TimeSpan[2].ToString();
+                                time = this.TimeSpan[2].ToString();
                                 break;
                             case 4:
-                                m_time = this.TimeSpan[3].ToString();
+                                time = this.TimeSpan[3].ToString();
                                 break;
                             case 5:
-                                m_time = this.TimeSpan[4].ToString();
+                                time = this.TimeSpan[4].ToString();
                                 break;
                             case 6:
-                                m_time = this.TimeSpan[5].ToString();
+                                time = this.TimeSpan[5].ToString();
                                 break;
                         }
 
-                        double d_part = (double)ctrlAnimalHeat1.ConvertHeightToValue(this.editType, e.Y);
-                        m_value = d_part.ToString();
-                        TimeValueInfo.Date = m_date;
-                        TimeValueInfo.Time = m_time;
-                        TimeValueInfo.Value = m_value;
+                        double convertedValue = (double)ctrlAnimalHeat1.ConvertHeightToValue(this.editType, e.Y);
+                        value = convertedValue.ToString();
+                        TimeValueInfo.Date = date;
+                        TimeValueInfo.Time = time;
+                        TimeValueInfo.Value = value;
                         TimeValueInfo.VatalType = this.editType;
                         TimeValueInfo.ValueType = 0;
                         this.OnMouseUp(e);
@@ -182,64 +182,64 @@ namespace UCAnimalHeat
     
   
         /// <summary>
-        /// Writes text into the cell control[l] as a row of labels, one per '+'-separated part,
+        /// Writes text into the cell controls[index] as a row of labels, one per '+'-separated part,
         /// with each '+' drawn in red. Text longer than 6 characters uses a smaller font. Text
         /// longer than 8 characters starts at the top edge, so there is room for a second line.
         /// </summary>
-        private void SetColor(string text, Control.ControlCollection control, int l)
+        private void SetColor(string text, Control.ControlCollection controls, int index)
         {
-            Font f = new Font("黑体", 10f);
-            if (text.Length > 6) { f.Dispose(); f = new Font("黑体", 7.5f); }
-            string[] text1 = text.Split('+');
-            int left = 0;
-            int Y = 5;
-            if (text.Length > 8) Y = 0;
-            for (int m = 0; m < text1.Length; m++)
+            Font font = new Font("黑体", 10f);
+            if (text.Length > 6) { font.Dispose(); font = new Font("黑体", 7.5f); }
+            string[] parts = text.Split('+');
+            int x = 0;
+            int y = 5;
+            if (text.Length > 8) y = 0;
+            for (int j = 0; j < parts.Length; j++)
             {
-                if (m != 0)
+                if (j != 0)
                 {
-                    Label l1 = new Label();
-                    l1.AutoSize = true;
-                    l1.Text = "+";
-                    l1.ForeColor = Color.Red;
-                    l1.Font = f;
-                    control[l].Controls.Add(l1);
-                    l1.BringToFront();
+                    Label plusLabel = new Label();
+                    plusLabel.AutoSize = true;
+                    plusLabel.Text = "+";
+                    plusLabel.ForeColor = Color.Red;
+                    plusLabel.Font = font;
+                    controls[index].Controls.Add(plusLabel);
+                    plusLabel.BringToFront();
                     // Each '+' label is pulled left by 3 px per part already placed, to tighten
                     // the spacing.
-                    l1.Location = new Point(left - m * 3, Y);
-                    left += l1.Size.Width;
+                    plusLabel.Location = new Point(x - j * 3, y);
+                    x += plusLabel.Size.Width;
                 }
-                Label l2 = new Label();
-                l2.AutoSize = true;
-                l2.Text = text1[m];
-                l2.Font = f;
+                Label partLabel = new Label();
+                partLabel.AutoSize = true;
+                partLabel.Text = parts[j];
+                partLabel.Font = font;
                 // A part wider than 85 px and longer than 8 characters is split after 8
-                // characters. The rest goes on a second line at Y = 11, starting from x = 3.
-                if (l2.Size.Width > 85 && text1[m].Length > 8)
+                // characters. The rest goes on a second line at y = 11, starting from x = 3.
+                if (partLabel.Size.Width > 85 && parts[j].Length > 8)
                 {
-                    l2.Text = text1[m].Substring(0, 8);
-                    control[l].Controls.Add(l2);
-                    l2.BringToFront();
-                    l2.Location = new Point(left - m * 4, Y);
-                    l2 = new Label();
-                    l2.AutoSize = true;
-                    l2.Text = text1[m].Substring(8);
-                    l2.Font = f;
-                    left = 3;
-                    Y = 11;
+                    partLabel.Text = parts[j].Substring(0, 8);
+                    controls[index].Controls.Add(partLabel);
+                    partLabel.BringToFront();
+                    partLabel.Location = new Point(x - j * 4, y);
+                    partLabel = new Label();
+                    partLabel.AutoSize = true;
+                    partLabel.Text = parts[j].Substring(8);
+                    partLabel.Font = font;
+                    x = 3;
+                    y = 11;
                 }
-                control[l].Controls.Add(l2);
-                l2.BringToFront();
+                controls[index].Controls.Add(partLabel);
+                partLabel.BringToFront();
                 // The same step of 4 px per part is used on the second line too.
-                l2.Location = new Point(left - m * 4, Y);
-                left += l2.Size.Width;
-                // Once a line runs past 70 px, the next part wraps to the second line at Y = 11. A
+                partLabel.Location = new Point(x - j * 4, y);
+                x += partLabel.Size.Width;
+                // Once a line runs past 70 px, the next part wraps to the second line at y = 11. A
                 // third line is never started, so further parts stay on that line.
-                if (left > 70)
+                if (x > 70)
                 {
-                    left = 3;
-                    Y = 11;
+                    x = 3;
+                    y = 11;
                 }
 
             }

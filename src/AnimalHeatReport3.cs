@@ -30,7 +30,7 @@ namespace UCAnimalHeat
         /// <summary>
         /// 脉搏正常
         /// </summary>
-        private LinkLine linePlus = new LinkLine(LinkType.Solid, Color.Red);
+        private LinkLine linePulse = new LinkLine(LinkType.Solid, Color.Red);
         /// <summary>
         /// 心率值正常
         /// </summary>
@@ -143,11 +143,11 @@ namespace UCAnimalHeat
         /// <param name="operationDays">术后天数</param>
         public void AddInspectInfo(string date, int inHisDays, string operationDays)
         {
-            InspectInfo inpsectInfo = new InspectInfo();
-            inpsectInfo.Date = date;
-            inpsectInfo.InHospitalDays = inHisDays;
-            inpsectInfo.OperationDays = operationDays;
-            this.InspectInfomations.Add(inpsectInfo);
+            InspectInfo inspectInfo = new InspectInfo();
+            inspectInfo.Date = date;
+            inspectInfo.InHospitalDays = inHisDays;
+            inspectInfo.OperationDays = operationDays;
+            this.InspectInfomations.Add(inspectInfo);
         }
 
         /// <summary>
@@ -239,7 +239,7 @@ namespace UCAnimalHeat
         {
             this.ctrlAnimalHeat1.BaseAnimalHeat = baseValue;
             this.ctrlAnimalHeat1.DetaAnimalHeat = detaValue;
-            InitSacleValues(ValueType.AnimalHeat, scaleValues, pnAnimal);
+            InitScaleValues(ValueType.AnimalHeat, scaleValues, pnAnimal);
         }
 
         /// <summary>
@@ -252,7 +252,7 @@ namespace UCAnimalHeat
         {
             this.ctrlAnimalHeat1.BasePulse = baseValue;
             this.ctrlAnimalHeat1.DetaPulse = detaValue;
-            InitSacleValues(ValueType.Pulse, scaleValues, pnPulse);
+            InitScaleValues(ValueType.Pulse, scaleValues, pnPulse);
         }
 
         /// <summary>
@@ -717,7 +717,7 @@ namespace UCAnimalHeat
             // Convert.ToDecimal throws on non-numeric pulse text and returns 0 for a null string.
             // Unlike temperature, there are no status words here.
             decimal hvalue = Convert.ToDecimal(value);
-            AddPlusPoint(hvalue, inHospitalDays, inspectTime, Color.Red, linePlus);
+            AddPlusPoint(hvalue, inHospitalDays, inspectTime, Color.Red, linePulse);
         }
 
         /// <summary>

@@ -314,7 +314,7 @@ namespace UCAnimalHeat
                                 value = 9;
                                 // At hour 24 or later, on the first day of a week page (day 1, 8,
                                 // 15, ...) or when MRDays is 1 or less, the symbol is moved back 4
-                                // hours. These are the same cases in which DrowPicture draws the
+                                // hours. These are the same cases in which DrawPicture draws the
                                 // wider circled "R" form. Note that this changes symbol.Hour on
                                 // the caller's object, so running AddListPoint again shifts it a
                                 // further 4 hours.
@@ -407,10 +407,10 @@ namespace UCAnimalHeat
                                 if (symbol.SymbolValueType == ValueType.Pulse)
                                 {
                                     // A pulse point that lands exactly on a temperature point at
-                                    // the same day and hour is not added. IsAnimalHeatPlusSame
+                                    // the same day and hour is not added. IsAnimalHeatPulseSame
                                     // turns that temperature symbol into the combined CircleFork1
                                     // mark instead.
-                                    if (IsAnimalHeatPlusSame(symbol, DataSource))
+                                    if (IsAnimalHeatPulseSame(symbol, DataSource))
                                     { }
                                     else
                                     {
@@ -524,9 +524,9 @@ namespace UCAnimalHeat
                                     if(currSymbol.SymbolValueType==ValueType.HeartRate)
                                     {
                                         //根据时间点从脉搏取点
-                                        var pulsePoint = GetPlusPoint(DataSource, currSymbol);
+                                        var pulsePoint = GetPulsePoint(DataSource, currSymbol);
                                         // The pulse and heart-rate pair is linked centre to
-                                        // centre. GetPlusPoint matches the two only by identical
+                                        // centre. GetPulsePoint matches the two only by identical
                                         // Location.X, so both must have been positioned by the
                                         // same X rule.
                                         if (pulsePoint != null)
@@ -605,7 +605,7 @@ namespace UCAnimalHeat
             // Draws the TTQD symbols kept in listGraphicsymbol straight onto the panel's Graphics.
             foreach (CtrlSymbol ctrlsymbol in symbolList)
             {
-                DrowPicture(ctrlsymbol,g);
+                DrawPicture(ctrlsymbol,g);
             }
         }
 
@@ -614,15 +614,15 @@ namespace UCAnimalHeat
         /// </summary>
         /// <param name="ctrlsymbol"></param>
         /// <param name="graphics"></param>
-        private void DrowPicture(CtrlSymbol ctrlsymbol, Graphics graphics)
+        private void DrawPicture(CtrlSymbol ctrlsymbol, Graphics graphics)
         {
             // Most shapes draw at coordinates relative to the symbol (for example 0, 2 or 4).
             // CircleEmpty and CircleSolid instead use the symbol's Location, which is in panel
             // coordinates.
             Pen pen = new Pen(ctrlsymbol.SymbolColor);
-            Pen bigRulePen = new Pen(ctrlsymbol.SymbolColor, 2);
+            Pen thickPen = new Pen(ctrlsymbol.SymbolColor, 2);
             pen.DashStyle = DashStyle.Solid;
-            bigRulePen.DashStyle = DashStyle.Solid;
+            thickPen.DashStyle = DashStyle.Solid;
             graphics.SmoothingMode = SmoothingMode.AntiAlias;
             pen.StartCap = LineCap.Round;
             pen.EndCap = LineCap.Round;
@@ -646,14 +646,14 @@ namespace UCAnimalHeat
                     }
                     break;
                 case SymbolType.CircleSolid:
-                    SolidBrush brush1 = new SolidBrush(ctrlsymbol.SymbolColor);
-                    graphics.FillEllipse(brush1, ctrlsymbol.Location.X, ctrlsymbol.Location.Y, ctrlsymbol.SymbolWidth - 4, ctrlsymbol.SymbolHeight - 4);
+                    SolidBrush solidBrush = new SolidBrush(ctrlsymbol.SymbolColor);
+                    graphics.FillEllipse(solidBrush, ctrlsymbol.Location.X, ctrlsymbol.Location.Y, ctrlsymbol.SymbolWidth - 4, ctrlsymbol.SymbolHeight - 4);
                     break;
                 case SymbolType.ForkTrangle:
                     graphics.DrawLine(pen, 4, ctrlsymbol.SymbolHeight / 4, ctrlsymbol.SymbolWidth / 2, ctrlsymbol.SymbolHeight / 2);
                     graphics.DrawLine(pen, ctrlsymbol.SymbolWidth / 2, ctrlsymbol.SymbolHeight / 2, ctrlsymbol.SymbolWidth - 4, ctrlsymbol.SymbolHeight / 4);
-                    graphics.DrawLine(bigRulePen, 3, ctrlsymbol.SymbolHeight / 2 + 3, ctrlsymbol.SymbolWidth - 3 , ctrlsymbol.SymbolHeight -3);
-                    graphics.DrawLine(bigRulePen, 3, ctrlsymbol.SymbolHeight - 3, ctrlsymbol.SymbolWidth -3, ctrlsymbol.SymbolHeight / 2+3);
+                    graphics.DrawLine(thickPen, 3, ctrlsymbol.SymbolHeight / 2 + 3, ctrlsymbol.SymbolWidth - 3 , ctrlsymbol.SymbolHeight -3);
+                    graphics.DrawLine(thickPen, 3, ctrlsymbol.SymbolHeight - 3, ctrlsymbol.SymbolWidth -3, ctrlsymbol.SymbolHeight / 2+3);
                     break;
                 case SymbolType.Trangle:
                     graphics.DrawLine(pen, 4, ctrlsymbol.SymbolHeight / 2, ctrlsymbol.SymbolWidth / 2, ctrlsymbol.SymbolHeight);
@@ -665,30 +665,30 @@ namespace UCAnimalHeat
                     graphics.DrawEllipse(pen, 2, ctrlsymbol.SymbolHeight / 2, ctrlsymbol.SymbolWidth - 4, ctrlsymbol.SymbolHeight / 2 - 4);
                     break;
                 case SymbolType.CircleFork:
-                    graphics.DrawEllipse(bigRulePen, 2, 2, ctrlsymbol.SymbolWidth - 4, ctrlsymbol.SymbolHeight - 4);
-                    graphics.DrawLine(bigRulePen, (ctrlsymbol.SymbolWidth / 2 / 3)+2, (ctrlsymbol.SymbolHeight / 2 / 3)+2, ctrlsymbol.SymbolWidth - (ctrlsymbol.SymbolWidth / 2 / 3)-2, ctrlsymbol.SymbolHeight - (ctrlsymbol.SymbolHeight / 2 / 3)-2);
-                    graphics.DrawLine(bigRulePen, (ctrlsymbol.SymbolWidth / 2 / 3)+2, ctrlsymbol.SymbolHeight - (ctrlsymbol.SymbolHeight / 2 / 3)-2, ctrlsymbol.SymbolWidth - (ctrlsymbol.SymbolWidth / 2 / 3)-2, (ctrlsymbol.SymbolHeight / 2 / 3)+2);
+                    graphics.DrawEllipse(thickPen, 2, 2, ctrlsymbol.SymbolWidth - 4, ctrlsymbol.SymbolHeight - 4);
+                    graphics.DrawLine(thickPen, (ctrlsymbol.SymbolWidth / 2 / 3)+2, (ctrlsymbol.SymbolHeight / 2 / 3)+2, ctrlsymbol.SymbolWidth - (ctrlsymbol.SymbolWidth / 2 / 3)-2, ctrlsymbol.SymbolHeight - (ctrlsymbol.SymbolHeight / 2 / 3)-2);
+                    graphics.DrawLine(thickPen, (ctrlsymbol.SymbolWidth / 2 / 3)+2, ctrlsymbol.SymbolHeight - (ctrlsymbol.SymbolHeight / 2 / 3)-2, ctrlsymbol.SymbolWidth - (ctrlsymbol.SymbolWidth / 2 / 3)-2, (ctrlsymbol.SymbolHeight / 2 / 3)+2);
                     break;
                 case SymbolType.CircleFork1:
                     // The combined temperature-and-pulse mark always uses a red circle with a blue
                     // cross, ignoring SymbolColor.
                     pen.Color = Color.Red;
-                    bigRulePen.Color = Color.Blue;
+                    thickPen.Color = Color.Blue;
 
                     graphics.DrawEllipse(pen, 2, 2, ctrlsymbol.SymbolWidth - 4, ctrlsymbol.SymbolHeight - 4);
-                    graphics.DrawLine(bigRulePen, (ctrlsymbol.SymbolWidth / 2 / 3) + 2, (ctrlsymbol.SymbolHeight / 2 / 3) + 2, ctrlsymbol.SymbolWidth - (ctrlsymbol.SymbolWidth / 2 / 3) - 2, ctrlsymbol.SymbolHeight - (ctrlsymbol.SymbolHeight / 2 / 3) - 2);
-                    graphics.DrawLine(bigRulePen, (ctrlsymbol.SymbolWidth / 2 / 3) + 2, ctrlsymbol.SymbolHeight - (ctrlsymbol.SymbolHeight / 2 / 3) - 2, ctrlsymbol.SymbolWidth - (ctrlsymbol.SymbolWidth / 2 / 3) - 2, (ctrlsymbol.SymbolHeight / 2 / 3) + 2);
+                    graphics.DrawLine(thickPen, (ctrlsymbol.SymbolWidth / 2 / 3) + 2, (ctrlsymbol.SymbolHeight / 2 / 3) + 2, ctrlsymbol.SymbolWidth - (ctrlsymbol.SymbolWidth / 2 / 3) - 2, ctrlsymbol.SymbolHeight - (ctrlsymbol.SymbolHeight / 2 / 3) - 2);
+                    graphics.DrawLine(thickPen, (ctrlsymbol.SymbolWidth / 2 / 3) + 2, ctrlsymbol.SymbolHeight - (ctrlsymbol.SymbolHeight / 2 / 3) - 2, ctrlsymbol.SymbolWidth - (ctrlsymbol.SymbolWidth / 2 / 3) - 2, (ctrlsymbol.SymbolHeight / 2 / 3) + 2);
                     break;
                 case SymbolType.CircleDown:
-                    SolidBrush brush2 = new SolidBrush(ctrlsymbol.SymbolColor);
-                    graphics.FillEllipse(brush2, 2, ctrlsymbol.SymbolHeight / 2-2, ctrlsymbol.SymbolWidth -4, (ctrlsymbol.SymbolHeight / 4)-2);
+                    SolidBrush downBrush = new SolidBrush(ctrlsymbol.SymbolColor);
+                    graphics.FillEllipse(downBrush, 2, ctrlsymbol.SymbolHeight / 2-2, ctrlsymbol.SymbolWidth -4, (ctrlsymbol.SymbolHeight / 4)-2);
                     graphics.DrawLine(pen, ctrlsymbol.SymbolWidth / 2, ctrlsymbol.SymbolHeight / 2, ctrlsymbol.SymbolWidth / 2, ctrlsymbol.SymbolHeight );
                     graphics.DrawLine(pen, 2, ctrlsymbol.SymbolHeight - 10, ctrlsymbol.SymbolWidth / 2, ctrlsymbol.SymbolHeight);
                     graphics.DrawLine(pen, ctrlsymbol.SymbolWidth / 2, ctrlsymbol.SymbolHeight, ctrlsymbol.SymbolWidth - 2, ctrlsymbol.SymbolHeight - 10);
                     break;
                 case SymbolType.MR:
-                    Font font = new Font("黑体", 8);
-                    SolidBrush brush3 = new SolidBrush(ctrlsymbol.SymbolColor);
+                    Font mrFont = new Font("黑体", 8);
+                    SolidBrush mrBrush = new SolidBrush(ctrlsymbol.SymbolColor);
                     // The circled "R" with "(MRDays)" appears on day 1, on each later week's first
                     // day, or when MRDays is 1 or less. Otherwise only "(MRDays)" is shown,
                     // starting 3 px left of the origin. Two-digit counts start 2 px further left
@@ -698,57 +698,57 @@ namespace UCAnimalHeat
                         graphics.DrawEllipse(pen, 0, 0, ctrlsymbol.SymbolWidth / 2,
                             ctrlsymbol.SymbolHeight-1);
                     
-                        graphics.DrawString("R", font, brush3, 3, 1);
+                        graphics.DrawString("R", mrFont, mrBrush, 3, 1);
                         if (ctrlsymbol.MRDays < 10)
                         {
-                            graphics.DrawString("(" + ctrlsymbol.MRDays + ")", font, brush3, ctrlsymbol.SymbolWidth / 2 - 2, 2);
+                            graphics.DrawString("(" + ctrlsymbol.MRDays + ")", mrFont, mrBrush, ctrlsymbol.SymbolWidth / 2 - 2, 2);
                         }
                         else
                         {
-                            graphics.DrawString("(" + ctrlsymbol.MRDays + ")", font, brush3, ctrlsymbol.SymbolWidth / 2 - 4, 2);
+                            graphics.DrawString("(" + ctrlsymbol.MRDays + ")", mrFont, mrBrush, ctrlsymbol.SymbolWidth / 2 - 4, 2);
                         }
                     }
                     else
                     {
-                        graphics.DrawString("(" + ctrlsymbol.MRDays + ")", font, brush3, -3, 2);
+                        graphics.DrawString("(" + ctrlsymbol.MRDays + ")", mrFont, mrBrush, -3, 2);
                     }
                     break;
                 case SymbolType.Last:
-                    SolidBrush brush4 = new SolidBrush(ctrlsymbol.SymbolColor);
-                    Font font1 = new Font("宋体", 10);
-                    graphics.DrawString("=", font1, brush4, 3, 5);
+                    SolidBrush lastBrush = new SolidBrush(ctrlsymbol.SymbolColor);
+                    Font lastFont = new Font("宋体", 10);
+                    graphics.DrawString("=", lastFont, lastBrush, 3, 5);
                     break;
                 case SymbolType.Equal:
-                    SolidBrush brush5 = new SolidBrush(ctrlsymbol.SymbolColor);
-                    Font font2 = new Font("宋体", 10);
-                    graphics.DrawString("=", font2, brush5, 3, 5);
+                    SolidBrush equalSignBrush = new SolidBrush(ctrlsymbol.SymbolColor);
+                    Font equalSignFont = new Font("宋体", 10);
+                    graphics.DrawString("=", equalSignFont, equalSignBrush, 3, 5);
                     break;
                 case SymbolType.None:
                     // The first drawing adds the symbol's Label; later drawings keep that one.
                     if (ctrlsymbol.Controls.Count > 0)
                         break;
-                    Font font3 = new Font("宋体", 8);
-                    Label label = new Label();
-                    label.ForeColor = ctrlsymbol.SymbolColor;
-                    label.Font = font3;
-                    label.Width = ctrlsymbol.SymbolWidth;
-                    label.Height = ctrlsymbol.SymbolHeight;
-                    label.AutoSize = false;
-                    label.Text = "不在";
-                    label.Location = new Point(0, 4);
-                    ctrlsymbol.Controls.Add(label);
+                    Font noneFont = new Font("宋体", 8);
+                    Label noneLabel = new Label();
+                    noneLabel.ForeColor = ctrlsymbol.SymbolColor;
+                    noneLabel.Font = noneFont;
+                    noneLabel.Width = ctrlsymbol.SymbolWidth;
+                    noneLabel.Height = ctrlsymbol.SymbolHeight;
+                    noneLabel.AutoSize = false;
+                    noneLabel.Text = "不在";
+                    noneLabel.Location = new Point(0, 4);
+                    ctrlsymbol.Controls.Add(noneLabel);
                     break;
                 case SymbolType.Fork:
-                    graphics.DrawLine(bigRulePen, (ctrlsymbol.SymbolWidth / 2 / 3) + 1, (ctrlsymbol.SymbolHeight / 2 / 3) + 1, ctrlsymbol.SymbolWidth - (ctrlsymbol.SymbolWidth / 2 / 3) - 1, ctrlsymbol.SymbolHeight - (ctrlsymbol.SymbolHeight / 2 / 3) - 1);
-                    graphics.DrawLine(bigRulePen, (ctrlsymbol.SymbolWidth / 2 / 3) + 1, ctrlsymbol.SymbolHeight - (ctrlsymbol.SymbolHeight / 2 / 3) - 1, ctrlsymbol.SymbolWidth - (ctrlsymbol.SymbolWidth / 2 / 3) - 1, (ctrlsymbol.SymbolHeight / 2 / 3) + 1);
+                    graphics.DrawLine(thickPen, (ctrlsymbol.SymbolWidth / 2 / 3) + 1, (ctrlsymbol.SymbolHeight / 2 / 3) + 1, ctrlsymbol.SymbolWidth - (ctrlsymbol.SymbolWidth / 2 / 3) - 1, ctrlsymbol.SymbolHeight - (ctrlsymbol.SymbolHeight / 2 / 3) - 1);
+                    graphics.DrawLine(thickPen, (ctrlsymbol.SymbolWidth / 2 / 3) + 1, ctrlsymbol.SymbolHeight - (ctrlsymbol.SymbolHeight / 2 / 3) - 1, ctrlsymbol.SymbolWidth - (ctrlsymbol.SymbolWidth / 2 / 3) - 1, (ctrlsymbol.SymbolHeight / 2 / 3) + 1);
                     break;
                 case SymbolType.Low:
                     if (ctrlsymbol.Controls.Count > 0)
                         break;
-                    Font font4 = new Font("宋体", 8);
+                    Font lowFont = new Font("宋体", 8);
                     Label lowLabel = new Label();
                     lowLabel.ForeColor = ctrlsymbol.SymbolColor;
-                    lowLabel.Font = font4;
+                    lowLabel.Font = lowFont;
                     lowLabel.Width = ctrlsymbol.SymbolWidth;
                     lowLabel.Height = ctrlsymbol.SymbolHeight;
                     lowLabel.AutoSize = false;
@@ -773,25 +773,25 @@ namespace UCAnimalHeat
                 case SymbolType.AskForLeave:
                     if (ctrlsymbol.Controls.Count > 0)
                         break;
-                    Font askfont = new Font("宋体", 8);
-                    Label askfontLabel = new Label();
-                    askfontLabel.ForeColor = ctrlsymbol.SymbolColor;
-                    askfontLabel.Font = askfont;
-                    askfontLabel.Width = ctrlsymbol.SymbolWidth;
-                    askfontLabel.Height = ctrlsymbol.SymbolHeight;
-                    askfontLabel.AutoSize = false;
-                    askfontLabel.Text = "请假";
-                    askfontLabel.Location = new Point(0, 4);
-                    ctrlsymbol.Controls.Add(askfontLabel);
+                    Font askFont = new Font("宋体", 8);
+                    Label askLabel = new Label();
+                    askLabel.ForeColor = ctrlsymbol.SymbolColor;
+                    askLabel.Font = askFont;
+                    askLabel.Width = ctrlsymbol.SymbolWidth;
+                    askLabel.Height = ctrlsymbol.SymbolHeight;
+                    askLabel.AutoSize = false;
+                    askLabel.Text = "请假";
+                    askLabel.Location = new Point(0, 4);
+                    ctrlsymbol.Controls.Add(askLabel);
                     break;
                 case SymbolType.Other:
                     
                     if (ctrlsymbol.Controls.Count > 0)
                         break;
-                    Font otherfont = new Font("宋体", 8);
+                    Font otherFont = new Font("宋体", 8);
                     Label otherLabel = new Label();
                     otherLabel.ForeColor = ctrlsymbol.SymbolColor;
-                    otherLabel.Font = otherfont;
+                    otherLabel.Font = otherFont;
                     otherLabel.Width = ctrlsymbol.SymbolWidth;
                     otherLabel.Height = ctrlsymbol.SymbolHeight;
                     otherLabel.AutoSize = false;
@@ -806,7 +806,7 @@ namespace UCAnimalHeat
                     break;
             }
                 pen.Dispose();
-                bigRulePen.Dispose();
+                thickPen.Dispose();
                 // X2 and Y2 give the lower-right corner of the hit area that panel1_MouseMove
                 // tests against; they are updated every time the symbol is drawn.
                 ctrlsymbol.X2 = ctrlsymbol.Location.X + ctrlsymbol.SymbolWidth - 4;
@@ -816,10 +816,10 @@ namespace UCAnimalHeat
        /// <summary>
        /// 判断是否有和当前符号重合的符号
        /// </summary>
-       /// <param name="s"></param>
+       /// <param name="pulseSymbol"></param>
        /// <param name="dataSource"></param>
        /// <returns></returns>
-        private bool IsAnimalHeatPlusSame(CtrlSymbol s,List<ListSymbolPoint> dataSource)
+        private bool IsAnimalHeatPulseSame(CtrlSymbol pulseSymbol,List<ListSymbolPoint> dataSource)
         {
             bool flag = false;
             foreach (ListSymbolPoint listSymbolPoint in dataSource)
@@ -832,7 +832,7 @@ namespace UCAnimalHeat
                             {
 
                             }
-                            else if ((s.SymbolValue - BasePulse) / DetaPulse == (symbol.SymbolValue - BaseAnimalHeat) / DetaAnimalHeat && s.InHospatalDays == symbol.InHospatalDays && s.Hour == symbol.Hour)
+                            else if ((pulseSymbol.SymbolValue - BasePulse) / DetaPulse == (symbol.SymbolValue - BaseAnimalHeat) / DetaAnimalHeat && pulseSymbol.InHospatalDays == symbol.InHospatalDays && pulseSymbol.Hour == symbol.Hour)
                             {
                                 symbol.SymbolType = SymbolType.CircleFork1;
                                 flag = true;
@@ -972,16 +972,16 @@ namespace UCAnimalHeat
                             {
                                 if (i != j)
                                 {
-                                    int f = listInHisTimeInfo[j].InHospitalDays % 7 == 0 ? 
+                                    int otherDays = listInHisTimeInfo[j].InHospitalDays % 7 == 0 ? 
                                         7 : listInHisTimeInfo[j].InHospitalDays % 7;
-                                    string[] ts = listInHisTimeInfo[j].Time.Split(':');
-                                    int h = Convert.ToInt32(ts[0]);
-                                    int m = Convert.ToInt32(ts[1]);
-                                    if (f == inHisDays && TimeAdjust(h) == time)
+                                    string[] otherTimeSplit = listInHisTimeInfo[j].Time.Split(':');
+                                    int otherHour = Convert.ToInt32(otherTimeSplit[0]);
+                                    int otherMin = Convert.ToInt32(otherTimeSplit[1]);
+                                    if (otherDays == inHisDays && TimeAdjust(otherHour) == time)
                                     {
                                         // hour * 100 + min orders the two times. For example, 9:30
                                         // gives 930, which comes before 1015.
-                                        if (hour * 100 + min <= h * 100 + m)
+                                        if (hour * 100 + min <= otherHour * 100 + otherMin)
                                             dateMark = dateMark + " " + listInHisTimeInfo[j].DateMark;
                                         else
                                             dateMark = listInHisTimeInfo[j].DateMark + " " + dateMark;
@@ -990,7 +990,7 @@ namespace UCAnimalHeat
                             }
                         }
 
-                        int pointX = GetPointX2(inHisDays, time);
+                        int pointX = GetCaptionPointX(inHisDays, time);
 
                         Font font = new Font("宋体", 10);
                         Label label = new Label();
@@ -1025,7 +1025,7 @@ namespace UCAnimalHeat
         /// <param name="listDataSource">温修数据点</param>
         /// <param name="heartRateSymbol">心率点</param>
         /// <returns>脉搏点</returns>
-        private CtrlSymbol GetPlusPoint(List<ListSymbolPoint>listDataSource,CtrlSymbol heartRateSymbol)
+        private CtrlSymbol GetPulsePoint(List<ListSymbolPoint>listDataSource,CtrlSymbol heartRateSymbol)
         {
             CtrlSymbol symbol=null;
             var pointX = heartRateSymbol.Location.X;
@@ -1426,7 +1426,7 @@ namespace UCAnimalHeat
        /// <param name="inHospitalDays">住院天数</param>
        /// <param name="hour">小时</param>
        /// <returns></returns>
-        private int GetPointX2(int inHospitalDays, int hour)
+        private int GetCaptionPointX(int inHospitalDays, int hour)
         {
             int x = 0;
             for (int i = 0; i < Times.Length; i++)
@@ -1474,7 +1474,7 @@ namespace UCAnimalHeat
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void CtrlAnimalHeat_Paint1(object sender, PaintEventArgs e)
+        private void panel1_Paint(object sender, PaintEventArgs e)
         {
 
             isPaint = true;
@@ -1780,7 +1780,7 @@ namespace UCAnimalHeat
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(784, 752);
             this.panel1.TabIndex = 0;
-            this.panel1.Paint += new System.Windows.Forms.PaintEventHandler(this.CtrlAnimalHeat_Paint1);
+            this.panel1.Paint += new System.Windows.Forms.PaintEventHandler(this.panel1_Paint);
             this.panel1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.panel1_MouseMove);
             this.panel1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.panel1_MouseUp);
             // 

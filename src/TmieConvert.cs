@@ -9,7 +9,7 @@ namespace UCAnimalHeat
     public class TmieConvert
     {
 
-        private static TmieConvert m_DateConvert = null;
+        private static TmieConvert m_Instance = null;
 
         private TmieConvert()
         {
@@ -25,9 +25,9 @@ namespace UCAnimalHeat
         {
             get
             {
-                if (m_DateConvert == null)
-                    m_DateConvert = new TmieConvert();
-                return m_DateConvert;
+                if (m_Instance == null)
+                    m_Instance = new TmieConvert();
+                return m_Instance;
             }
         }
        
@@ -43,34 +43,34 @@ namespace UCAnimalHeat
             {
                 //如果时间格式正确，进行转换
                 System.Text.StringBuilder sbTime = new System.Text.StringBuilder();
-                string[] strTimeTemp = time.Split(':');
+                string[] timeParts = time.Split(':');
                 // Tens digit 1 writes only "十", so 10–19 read "十…" rather than "一十…".
-                int jj = Convert.ToInt32(strTimeTemp[0]);
-                int iHour = jj / 10;
-                int iHour1 = jj % 10;
+                int hour = Convert.ToInt32(timeParts[0]);
+                int hourTens = hour / 10;
+                int hourUnits = hour % 10;
                 // A zero value is written as "零"; otherwise a units digit of 0 is left out, so 20
                 // becomes "二十".
-                if (jj == 0)
-                    sbTime.Append(strChinese[jj]);
-                if (iHour > 1)
-                    sbTime.Append(strChinese[iHour]);
-                if (iHour > 0)
+                if (hour == 0)
+                    sbTime.Append(strChinese[hour]);
+                if (hourTens > 1)
+                    sbTime.Append(strChinese[hourTens]);
+                if (hourTens > 0)
                     sbTime.Append(strChinese[10]);
-                if (iHour1 != 0)
-                    sbTime.Append(strChinese[iHour1]);
+                if (hourUnits != 0)
+                    sbTime.Append(strChinese[hourUnits]);
                 sbTime.Append("时");
                 // Needs a part after ':'. Any seconds part is ignored.
-                int i = int.Parse(strTimeTemp[1]);
-                int iMinute = i / 10;
-                int iMinute1 = i % 10;
-                if (i == 0)
-                    sbTime.Append(strChinese[i]);
-                if (iMinute > 1)
-                    sbTime.Append(strChinese[iMinute]);
-                if (iMinute > 0)
+                int minute = int.Parse(timeParts[1]);
+                int minuteTens = minute / 10;
+                int minuteUnits = minute % 10;
+                if (minute == 0)
+                    sbTime.Append(strChinese[minute]);
+                if (minuteTens > 1)
+                    sbTime.Append(strChinese[minuteTens]);
+                if (minuteTens > 0)
                     sbTime.Append(strChinese[10]);
-                if (iMinute1 != 0)
-                    sbTime.Append(strChinese[iMinute1]);
+                if (minuteUnits != 0)
+                    sbTime.Append(strChinese[minuteUnits]);
                 sbTime.Append("分");
                 return sbTime.ToString();
             }

@@ -210,7 +210,7 @@ namespace UCAnimalHeat
             InitializeComponent();
 
             // Painting is attached in code, while Load is attached in the designer file.
-            this.Paint += new PaintEventHandler(CtrlSymbol_Paint1);
+            this.Paint += new PaintEventHandler(CtrlSymbol_Paint);
         }
 
          
@@ -234,20 +234,20 @@ namespace UCAnimalHeat
         }
 
         //绘制符号
-        private void CtrlSymbol_Paint1(object sender, PaintEventArgs e)
+        private void CtrlSymbol_Paint(object sender, PaintEventArgs e)
         {
 
-            // aPen2 is 2 px wide and is used for the heavier strokes, such as the forks and the
+            // thickPen is 2 px wide and is used for the heavier strokes, such as the forks and the
             // lower cross of ForkTrangle.
-            Pen aPen = new Pen(SymbolColor);
-            Pen aPen2 = new Pen(SymbolColor, 2);
-            aPen.DashStyle = DashStyle.Solid;
-            aPen2.DashStyle = DashStyle.Solid;
+            Pen pen = new Pen(SymbolColor);
+            Pen thickPen = new Pen(SymbolColor, 2);
+            pen.DashStyle = DashStyle.Solid;
+            thickPen.DashStyle = DashStyle.Solid;
             //绘制符号
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
-            aPen.StartCap = LineCap.Round;
-            aPen.EndCap = LineCap.Round;
-            aPen.LineJoin = LineJoin.Round;
+            pen.StartCap = LineCap.Round;
+            pen.EndCap = LineCap.Round;
+            pen.LineJoin = LineJoin.Round;
 
 
             // Every shape keeps a 2 to 4 px inset from the control edge, so it needs SymbolWidth
@@ -257,113 +257,113 @@ namespace UCAnimalHeat
                 case SymbolType.CircleEmpty:
                     if (IsEqual == false)
                     {
-                        e.Graphics.DrawEllipse(aPen, 2, 2, this.SymbolWidth - 4, this.SymbolHeight - 4);
+                        e.Graphics.DrawEllipse(pen, 2, 2, this.SymbolWidth - 4, this.SymbolHeight - 4);
                     }
                     else
                     {
                           
-                        SolidBrush aBrush33 = new SolidBrush(SymbolColor);
+                        SolidBrush equalBrush = new SolidBrush(SymbolColor);
                         //设置字体
-                        Font objFont33 = new Font("宋体", 10);
+                        Font equalFont = new Font("宋体", 10);
                         //呼吸的相等符合就用一个等号表示
-                        e.Graphics.DrawString("=", objFont33, aBrush33, 3, 5);
+                        e.Graphics.DrawString("=", equalFont, equalBrush, 3, 5);
                     }
                     break;
 
                 case SymbolType.CircleSolid:
-                    SolidBrush aBrush = new SolidBrush(SymbolColor);
-                    e.Graphics.FillEllipse(aBrush, 2, 2, this.SymbolWidth - 4, this.SymbolHeight - 4);
+                    SolidBrush solidBrush = new SolidBrush(SymbolColor);
+                    e.Graphics.FillEllipse(solidBrush, 2, 2, this.SymbolWidth - 4, this.SymbolHeight - 4);
                     break;
 
                 case SymbolType.ForkTrangle:
                     // With a 14x14 symbol the upper V runs (4,3) → (7,7) → (10,3), and the cross
                     // below spans y 10 to 11.
-                    e.Graphics.DrawLine(aPen, 4, this.SymbolHeight / 4, this.SymbolWidth / 2, this.SymbolHeight / 2);
+                    e.Graphics.DrawLine(pen, 4, this.SymbolHeight / 4, this.SymbolWidth / 2, this.SymbolHeight / 2);
 
-                    e.Graphics.DrawLine(aPen, this.SymbolWidth / 2, this.SymbolHeight / 2, this.SymbolWidth - 4, this.SymbolHeight / 4);
+                    e.Graphics.DrawLine(pen, this.SymbolWidth / 2, this.SymbolHeight / 2, this.SymbolWidth - 4, this.SymbolHeight / 4);
 
-                    e.Graphics.DrawLine(aPen2, 3, this.SymbolHeight / 2 + 3, this.SymbolWidth - 3, this.SymbolHeight - 3);
-                    e.Graphics.DrawLine(aPen2, 3, this.SymbolHeight - 3, this.SymbolWidth - 3, this.SymbolHeight / 2 + 3);
+                    e.Graphics.DrawLine(thickPen, 3, this.SymbolHeight / 2 + 3, this.SymbolWidth - 3, this.SymbolHeight - 3);
+                    e.Graphics.DrawLine(thickPen, 3, this.SymbolHeight - 3, this.SymbolWidth - 3, this.SymbolHeight / 2 + 3);
                     break;
 
                 case SymbolType.Trangle:
                     // The V runs from half height down to the bottom edge, e.g. (4,7) → (7,14) →
                     // (10,7) at 14x14.
-                    e.Graphics.DrawLine(aPen, 4, this.SymbolHeight / 2, this.SymbolWidth / 2, this.SymbolHeight);
+                    e.Graphics.DrawLine(pen, 4, this.SymbolHeight / 2, this.SymbolWidth / 2, this.SymbolHeight);
 
-                    e.Graphics.DrawLine(aPen, this.SymbolWidth / 2, this.SymbolHeight, this.SymbolWidth - 4, symbolHeight / 2);
+                    e.Graphics.DrawLine(pen, this.SymbolWidth / 2, this.SymbolHeight, this.SymbolWidth - 4, symbolHeight / 2);
                     break;
 
                 case SymbolType.CircleTrangle:
-                    e.Graphics.DrawLine(aPen, 2, this.SymbolHeight / 4, this.SymbolWidth / 2, this.SymbolHeight / 2);
+                    e.Graphics.DrawLine(pen, 2, this.SymbolHeight / 4, this.SymbolWidth / 2, this.SymbolHeight / 2);
 
-                    e.Graphics.DrawLine(aPen, this.SymbolWidth / 2, this.SymbolHeight / 2, this.SymbolWidth - 2, this.SymbolHeight / 4);
+                    e.Graphics.DrawLine(pen, this.SymbolWidth / 2, this.SymbolHeight / 2, this.SymbolWidth - 2, this.SymbolHeight / 4);
 
 
                     // The ellipse fills the lower half under the V, e.g. 10 px wide by 3 px high
                     // at 14x14.
-                    e.Graphics.DrawEllipse(aPen, 2, this.SymbolHeight / 2, this.SymbolWidth - 4, this.SymbolHeight / 2 - 4);
+                    e.Graphics.DrawEllipse(pen, 2, this.SymbolHeight / 2, this.SymbolWidth - 4, this.SymbolHeight / 2 - 4);
 
                     break;
 
 
 
                 case SymbolType.CircleFork:
-                    e.Graphics.DrawEllipse(aPen2, 2, 2, this.SymbolWidth - 4, this.SymbolHeight - 4);
+                    e.Graphics.DrawEllipse(thickPen, 2, 2, this.SymbolWidth - 4, this.SymbolHeight - 4);
                     // The cross is inset by SymbolWidth/2/3+2 using integer division. At width 14
                     // that is 7/3=2, plus 2 gives 4, so the stroke runs from 4 to 10.
-                    e.Graphics.DrawLine(aPen2, this.SymbolWidth / 2 / 3 + 2, this.SymbolHeight / 2 / 3 + 2, this.SymbolWidth - this.SymbolWidth / 2 / 3 - 2, this.SymbolHeight - this.SymbolHeight / 2 / 3 - 2);
+                    e.Graphics.DrawLine(thickPen, this.SymbolWidth / 2 / 3 + 2, this.SymbolHeight / 2 / 3 + 2, this.SymbolWidth - this.SymbolWidth / 2 / 3 - 2, this.SymbolHeight - this.SymbolHeight / 2 / 3 - 2);
 
-                    e.Graphics.DrawLine(aPen2, this.SymbolWidth / 2 / 3 + 2, this.SymbolHeight - this.SymbolHeight / 2 / 3 - 2, this.SymbolWidth - this.SymbolWidth / 2 / 3 - 2, this.SymbolHeight / 2 / 3 + 2);
+                    e.Graphics.DrawLine(thickPen, this.SymbolWidth / 2 / 3 + 2, this.SymbolHeight - this.SymbolHeight / 2 / 3 - 2, this.SymbolWidth - this.SymbolWidth / 2 / 3 - 2, this.SymbolHeight / 2 / 3 + 2);
 
                     break;
 
                 //存粹为了效果，呼吸穿指标后就用这个符号
                 case SymbolType.CircleFork1:
                     // These fixed colours replace SymbolColor for this case only.
-                    aPen.Color = Color.Red;
-                    aPen2.Color = Color.Blue;
-                    e.Graphics.DrawEllipse(aPen, 2, 2, this.SymbolWidth - 4, this.SymbolHeight - 4);
-                    e.Graphics.DrawLine(aPen2, this.SymbolWidth / 2 / 3 + 2, this.SymbolHeight / 2 / 3 + 2, this.SymbolWidth - this.SymbolWidth / 2 / 3 - 2, this.SymbolHeight - this.SymbolHeight / 2 / 3 - 2);
+                    pen.Color = Color.Red;
+                    thickPen.Color = Color.Blue;
+                    e.Graphics.DrawEllipse(pen, 2, 2, this.SymbolWidth - 4, this.SymbolHeight - 4);
+                    e.Graphics.DrawLine(thickPen, this.SymbolWidth / 2 / 3 + 2, this.SymbolHeight / 2 / 3 + 2, this.SymbolWidth - this.SymbolWidth / 2 / 3 - 2, this.SymbolHeight - this.SymbolHeight / 2 / 3 - 2);
 
-                    e.Graphics.DrawLine(aPen2, this.SymbolWidth / 2 / 3 + 2, this.SymbolHeight - this.SymbolHeight / 2 / 3 - 2, this.SymbolWidth - this.SymbolWidth / 2 / 3 - 2, this.SymbolHeight / 2 / 3 + 2);
+                    e.Graphics.DrawLine(thickPen, this.SymbolWidth / 2 / 3 + 2, this.SymbolHeight - this.SymbolHeight / 2 / 3 - 2, this.SymbolWidth - this.SymbolWidth / 2 / 3 - 2, this.SymbolHeight / 2 / 3 + 2);
 
                     break;
 
                 case SymbolType.CircleDown:
-                    SolidBrush aBrush2 = new SolidBrush(SymbolColor);
+                    SolidBrush downBrush = new SolidBrush(SymbolColor);
                     // At height 14 the filled ellipse sits at y 5 and is 1 px high. The arrow
                     // below uses a fixed 10 px offset, so it only lines up for small heights.
-                    e.Graphics.FillEllipse(aBrush2, 2, this.SymbolHeight / 2 - 2, this.SymbolWidth - 4, this.SymbolHeight / 4 - 2);
+                    e.Graphics.FillEllipse(downBrush, 2, this.SymbolHeight / 2 - 2, this.SymbolWidth - 4, this.SymbolHeight / 4 - 2);
 
-                    e.Graphics.DrawLine(aPen, this.SymbolWidth / 2, this.SymbolHeight / 2, this.SymbolWidth / 2, this.SymbolHeight);
+                    e.Graphics.DrawLine(pen, this.SymbolWidth / 2, this.SymbolHeight / 2, this.SymbolWidth / 2, this.SymbolHeight);
 
-                    e.Graphics.DrawLine(aPen, 2, this.SymbolHeight - 10, this.SymbolWidth / 2, this.SymbolHeight);
+                    e.Graphics.DrawLine(pen, 2, this.SymbolHeight - 10, this.SymbolWidth / 2, this.SymbolHeight);
 
-                    e.Graphics.DrawLine(aPen, this.SymbolWidth / 2, this.SymbolHeight, this.SymbolWidth - 2, symbolHeight - 10);
+                    e.Graphics.DrawLine(pen, this.SymbolWidth / 2, this.SymbolHeight, this.SymbolWidth - 2, symbolHeight - 10);
 
                     break;
 
                 //体温单中MR符合打印时为英文字母, 该符合只能放在第一个打印的时点内。
                 case SymbolType.MR:
                     //设置字体
-                    Font objFont = new Font("黑体", 8);
-                    SolidBrush aBrush22 = new SolidBrush(SymbolColor);
+                    Font mrFont = new Font("黑体", 8);
+                    SolidBrush mrBrush = new SolidBrush(SymbolColor);
                     //判断当前骤是否为该MR的第一天，还应该为 7X+1，住院第一天到第七只有一次，第一次手术当天要打2个MR, 第二次每天打M
                     if (this.InHospatalDays <= 1 || this.InHospatalDays > 7 && (this.InHospatalDays - 1) % 7 == 0 || this.MRDays <= 1)
                     {
-                        e.Graphics.DrawEllipse(aPen, 0, 0, this.SymbolWidth / 2, this.SymbolHeight - 1);
-                        e.Graphics.DrawString("R", objFont, aBrush22, 3, 1);
+                        e.Graphics.DrawEllipse(pen, 0, 0, this.SymbolWidth / 2, this.SymbolHeight - 1);
+                        e.Graphics.DrawString("R", mrFont, mrBrush, 3, 1);
 
                         // A two-digit day count is moved 2 px further left so that "(10)" still
                         // fits inside the 28 px symbol.
                         if (this.MRDays < 10)
                         {
-                            e.Graphics.DrawString("(" + this.MRDays.ToString() + ")", objFont, aBrush22, this.SymbolWidth / 2 - 2, 2);
+                            e.Graphics.DrawString("(" + this.MRDays.ToString() + ")", mrFont, mrBrush, this.SymbolWidth / 2 - 2, 2);
                         }
                         else
                         {
-                            e.Graphics.DrawString("(" + this.MRDays.ToString() + ")", objFont, aBrush22, this.SymbolWidth / 2 - 4, 2);
+                            e.Graphics.DrawString("(" + this.MRDays.ToString() + ")", mrFont, mrBrush, this.SymbolWidth / 2 - 4, 2);
                         }
                     }
                     else
@@ -371,22 +371,22 @@ namespace UCAnimalHeat
                        
                         // The negative x pulls the count to the left edge, because no circle is
                         // drawn on these days.
-                        e.Graphics.DrawString("(" + this.MRDays.ToString() + ")", objFont, aBrush22, -3, 2);
+                        e.Graphics.DrawString("(" + this.MRDays.ToString() + ")", mrFont, mrBrush, -3, 2);
                     }
                     break;
 
                 case SymbolType.Last:
-                    SolidBrush aBrush333 = new SolidBrush(SymbolColor);
+                    SolidBrush lastBrush = new SolidBrush(SymbolColor);
                     //设置字体
-                    Font objFont333 = new Font("宋体", 10);
-                    e.Graphics.DrawString("=", objFont333, aBrush333, 3, 5);
+                    Font lastFont = new Font("宋体", 10);
+                    e.Graphics.DrawString("=", lastFont, lastBrush, 3, 5);
                     break;
 
                 case SymbolType.Equal:
-                    SolidBrush aBrush3 = new SolidBrush(SymbolColor);
+                    SolidBrush equalSignBrush = new SolidBrush(SymbolColor);
                     //设置字体
-                    Font objFont222 = new Font("宋体", 10);
-                    e.Graphics.DrawString("=", objFont222, aBrush3, 3, 5);
+                    Font equalSignFont = new Font("宋体", 10);
+                    e.Graphics.DrawString("=", equalSignFont, equalSignBrush, 3, 5);
                     break;
 
                 // Text cases add a child Label at (0,4), sized to the symbol, instead of drawing
@@ -395,11 +395,11 @@ namespace UCAnimalHeat
                 case SymbolType.None:
                     if (this.Controls.Count > 0)
                         break;
-                    System.Drawing.Font objFont2 = new System.Drawing.Font("宋体", 8);
+                    System.Drawing.Font noneFont = new System.Drawing.Font("宋体", 8);
 
                     System.Windows.Forms.Label lblNone = new System.Windows.Forms.Label();
                     lblNone.ForeColor = SymbolColor;
-                    lblNone.Font = objFont2;
+                    lblNone.Font = noneFont;
                     lblNone.Width = SymbolWidth;
                     lblNone.Height = SymbolHeight;
                     lblNone.AutoSize = false;
@@ -411,36 +411,36 @@ namespace UCAnimalHeat
 
                 case SymbolType.Fork:
                    
-                    e.Graphics.DrawLine(aPen2, this.SymbolWidth / 2 / 3 + 1, this.SymbolHeight / 2 / 3 + 1, this.SymbolWidth - this.SymbolWidth / 2 / 3 - 1, this.SymbolHeight - this.SymbolHeight / 2 / 3 - 1);
+                    e.Graphics.DrawLine(thickPen, this.SymbolWidth / 2 / 3 + 1, this.SymbolHeight / 2 / 3 + 1, this.SymbolWidth - this.SymbolWidth / 2 / 3 - 1, this.SymbolHeight - this.SymbolHeight / 2 / 3 - 1);
 
-                    e.Graphics.DrawLine(aPen2, this.SymbolWidth / 2 / 3 + 1, this.SymbolHeight - this.SymbolHeight / 2 / 3 - 1, this.SymbolWidth - this.SymbolWidth / 2 / 3 - 1, this.SymbolHeight / 2 / 3 + 1);
+                    e.Graphics.DrawLine(thickPen, this.SymbolWidth / 2 / 3 + 1, this.SymbolHeight - this.SymbolHeight / 2 / 3 - 1, this.SymbolWidth - this.SymbolWidth / 2 / 3 - 1, this.SymbolHeight / 2 / 3 + 1);
 
                     break;
 
                 case SymbolType.Low:
                     if (this.Controls.Count > 0)
                         break;
-                    System.Drawing.Font objFont88 = new System.Drawing.Font("宋体", 8);
-                    System.Windows.Forms.Label lbl = new System.Windows.Forms.Label();
-                    lbl.ForeColor = SymbolColor;
-                    lbl.Font = objFont88;
-                    lbl.Width = SymbolWidth;
-                    lbl.Height = SymbolHeight;
-                    lbl.AutoSize = false;
-                    lbl.Text = "不升";
-                    lbl.Location = new Point(0, 4);
-                    this.Controls.Add(lbl);
+                    System.Drawing.Font lowFont = new System.Drawing.Font("宋体", 8);
+                    System.Windows.Forms.Label lblLow = new System.Windows.Forms.Label();
+                    lblLow.ForeColor = SymbolColor;
+                    lblLow.Font = lowFont;
+                    lblLow.Width = SymbolWidth;
+                    lblLow.Height = SymbolHeight;
+                    lblLow.AutoSize = false;
+                    lblLow.Text = "不升";
+                    lblLow.Location = new Point(0, 4);
+                    this.Controls.Add(lblLow);
                     break;
 
 
                 case SymbolType.Reject:  //拒测
                     if (this.Controls.Count > 0)
                         break;
-                    System.Drawing.Font objFont3 = new System.Drawing.Font("宋体", 8);
+                    System.Drawing.Font rejectFont = new System.Drawing.Font("宋体", 8);
 
                     System.Windows.Forms.Label lblReject = new System.Windows.Forms.Label();
                     lblReject.ForeColor = SymbolColor;
-                    lblReject.Font = objFont3;
+                    lblReject.Font = rejectFont;
                     lblReject.Width = SymbolWidth;
                     lblReject.Height = SymbolHeight;
                     lblReject.AutoSize = false;
@@ -455,17 +455,17 @@ namespace UCAnimalHeat
                 case SymbolType.AskForLeave:  //请假
                     if (this.Controls.Count > 0)
                         break;
-                    System.Drawing.Font objFont4 = new System.Drawing.Font("宋体", 8);
+                    System.Drawing.Font askFont = new System.Drawing.Font("宋体", 8);
 
-                    System.Windows.Forms.Label ask = new System.Windows.Forms.Label();
-                    ask.ForeColor = SymbolColor;
-                    ask.Font = objFont4;
-                    ask.Width = SymbolWidth;
-                    ask.Height = SymbolHeight;
-                    ask.AutoSize = false;
-                    ask.Text = "请假";
-                    ask.Location = new Point(0, 4);
-                    this.Controls.Add(ask);
+                    System.Windows.Forms.Label lblAsk = new System.Windows.Forms.Label();
+                    lblAsk.ForeColor = SymbolColor;
+                    lblAsk.Font = askFont;
+                    lblAsk.Width = SymbolWidth;
+                    lblAsk.Height = SymbolHeight;
+                    lblAsk.AutoSize = false;
+                    lblAsk.Text = "请假";
+                    lblAsk.Location = new Point(0, 4);
+                    this.Controls.Add(lblAsk);
 
                     break;
 
@@ -473,11 +473,11 @@ namespace UCAnimalHeat
                 case SymbolType.Other:
                     if (this.Controls.Count > 0)
                         break;
-                    System.Drawing.Font objFont5 = new System.Drawing.Font("宋体", 8);
+                    System.Drawing.Font otherFont = new System.Drawing.Font("宋体", 8);
 
                     System.Windows.Forms.Label lblText = new System.Windows.Forms.Label();
                     lblText.ForeColor = SymbolColor;
-                    lblText.Font = objFont5;
+                    lblText.Font = otherFont;
                     lblText.Width = SymbolWidth;
                     lblText.Height = SymbolHeight;
                     lblText.AutoSize = false;
@@ -498,8 +498,8 @@ namespace UCAnimalHeat
                    
                     break;
             }
-            aPen.Dispose();
-            aPen2.Dispose();
+            pen.Dispose();
+            thickPen.Dispose();
         }
         //鼠标右键点击删除呼吸机符号
         private void 删除ToolStripMenuItem_Click(object sender, EventArgs e)
