@@ -8,7 +8,7 @@ namespace UCAnimalHeat
 {
     public partial class CtrlBreathe: UserControl
     {
-        //(1)创建要显示文字的新的Bitmap对象。
+        //创建要显示文字的新的Bitmap对象。
     
         public int[] times = { 4, 8, 12, 16, 20, 24 };
         /// <summary>

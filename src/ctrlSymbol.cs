@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
-// (1) 体温等各类符号对象
+// 体温等各类符号对象
 namespace UCAnimalHeat
 {
     public partial class CtrlSymbol : UserControl
