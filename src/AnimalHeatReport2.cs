@@ -507,8 +507,8 @@ namespace UCAnimalHeat
         {
             try
             {
-                // display is true for scheme 4, and also for every scheme when on-the-clock display
-                // is off. AddInHisTimeInfoWithNoTime ignores the display setting.
+                // display is true for scheme 4, and also for every scheme when on-the-clock
+                // display is off. AddInHisTimeInfoWithNoTime ignores the display setting.
                 bool display = SymbolScheme == 4;
                 if (!isOntheClockDisplay)
                     display = true;

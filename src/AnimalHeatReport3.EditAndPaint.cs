@@ -182,9 +182,10 @@ namespace UCAnimalHeat
     
   
         /// <summary>
-        /// Writes text into the cell controls[index] as a row of labels, one per '+'-separated part,
-        /// with each '+' drawn in red. Text longer than 6 characters uses a smaller font. Text
-        /// longer than 8 characters starts at the top edge, so there is room for a second line.
+        /// Writes text into the cell controls[index] as a row of labels, one per '+'-separated
+        /// part, with each '+' drawn in red. Text longer than 6 characters uses a smaller font.
+        /// Text longer than 8 characters starts at the top edge, so there is room for a second
+        /// line.
         /// </summary>
         private void SetColor(string text, Control.ControlCollection controls, int index)
         {
